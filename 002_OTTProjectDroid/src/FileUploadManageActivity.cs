@@ -574,7 +574,7 @@ namespace OTTProject.Droid
             // partly written file.
             model.FileName = dstFile.Name;
             model.Directory = lstDirInfo.Directory;
-            model.Copying = FileInfoModel.CopyStatus.CopyDone;
+            model.Copying = FileInfoModel.CopyStatus.FINISH;
 
             (context as Activity).RunOnUiThread(async () => {
 

@@ -24,6 +24,8 @@ using OTTProject.Class;
 
 using System.Runtime.CompilerServices;
 
+[assembly: Xamarin.Forms.Dependency(typeof(OTTProject.Droid.MainActivity))]
+
 namespace OTTProject.Droid
 {
     /// <summary>

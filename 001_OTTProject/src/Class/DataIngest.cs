@@ -55,11 +55,11 @@ namespace OTTProject.Class
         public static async Task<List<LiveOTTSub>> LoadLivePlayAsync(LiveOTTSub item = null)
         {
             // remove if there's existing cookies in the application property
-            if (Xamarin.Forms.Application.Current.Properties.ContainsKey("Cookies"))
+            if (Xamarin.Forms.Application.Current.Properties.ContainsKey("cookies"))
             {
                 // Stale cookies are removed first so that a failed login leaves nothing behind
                 // from an earlier session.
-                Xamarin.Forms.Application.Current.Properties.Remove("Cookies");
+                Xamarin.Forms.Application.Current.Properties.Remove("cookies");
             }
             var _apiService = new ApiServices(true);
 
@@ -69,7 +69,7 @@ namespace OTTProject.Class
             {
 
                 // save cookie fo later usage / to reduce an extra call 
-                Xamarin.Forms.Application.Current.Properties["Cookies"] = JsonConvert.SerializeObject(logingResult.Cookies);
+                Xamarin.Forms.Application.Current.Properties["cookies"] = JsonConvert.SerializeObject(logingResult.Cookies);
                 // The second instance gets no cookies passed in (null), so the live call depends
                 // on the cookies saved in Properties just above.
                 var _apiService2 = new ApiServices(true); // set an extra service, to create a different instance

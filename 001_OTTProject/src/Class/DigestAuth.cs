@@ -8,6 +8,7 @@ using OTTProject.Model;
 using System.Net.Http;
 using System.Runtime.Serialization;
 using System.Threading.Tasks;
+using System.Security.Cryptography;
 
 namespace OTTProject.Class
 {

@@ -125,8 +125,9 @@ namespace OTTProject.Pages
             if (channel == null) {
                 return "https://post.lanvelio.tv";
             }
-            // A link ending in "/" is used unchanged; otherwise "/playlist.m3u8" is appended.
-            string link = channel.url.EndsWith("/") ? channel.url : channel.url + "/playlist.m3u8";
+            // A link ending in "/" or in the playlist name (as load balancing leaves it) is used
+            // unchanged; otherwise "/playlist.m3u8" is appended.
+            string link = channel.url.EndsWith("/") || channel.url.EndsWith(".m3u8") ? channel.url : channel.url + "/playlist.m3u8";
 
             if (!channel.IsSecure)
             {
@@ -154,9 +155,9 @@ namespace OTTProject.Pages
             } else {
                 // Stale live cookies are dropped so that the hash request uses only the session
                 // from this login.
-                if (Application.Current.Properties.ContainsKey("ottLiveCookies"))
+                if (Application.Current.Properties.ContainsKey("cookies"))
                 {
-                    Application.Current.Properties.Remove("ottLiveCookies");
+                    Application.Current.Properties.Remove("cookies");
                 }
 
                 var serviceW = new ApiServices(true);
@@ -170,7 +171,7 @@ namespace OTTProject.Pages
                 if (resultW.isSuccessed)
                 {
                     // Cookies are stored before GetHash, which runs on a new service instance.
-                    Application.Current.Properties["ottLiveCookies"] = Newtonsoft.Json.JsonConvert.SerializeObject(resultW.Cookies);
+                    Application.Current.Properties["cookies"] = Newtonsoft.Json.JsonConvert.SerializeObject(resultW.Cookies);
                     var serviceS = new ApiServices(true);
                     var resultS = await serviceS.GetHash(channel);
 
@@ -250,12 +251,13 @@ namespace OTTProject.Pages
                 hash = prefix.Length > 0 && sharedSecret.Length > 0 ? Convert.ToBase64String(enced).Replace("+", "-").Replace("/", "_") : string.Empty;
             }
 
-            // The result has no "hash2" key, so the caller reads a missing key in that case.
+            // A local token has one hash, so "hash2" is empty.
             return Newtonsoft.Json.Linq.JObject.FromObject(new
             {
                 server = channel.ServerAddress,
                 user = prefix,
                 hash = hash,
+                hash2 = string.Empty,
                 ttl = liveenctime <= -1 ? -1 : timestamp,
                 ttl2 = liveenctime <= 0 ? -1 : timestampend
             });
@@ -283,7 +285,7 @@ namespace OTTProject.Pages
         protected override void OnDisappearing()
         {
             base.OnDisappearing();
-            MessagingCenter.Unsubscribe<string>(this, "PlayerAction");
+            MessagingCenter.Unsubscribe<string>(this, "OnKeyDown");
         }
 
         protected async override void OnAppearing()
@@ -293,12 +295,12 @@ namespace OTTProject.Pages
             GenEPGData();
             string playUrl = await GenSourceUrl(currentChannel);
             xPlayer.SourceUrl = playUrl;
-            // Passes the same address to the native player activity.
-            MessagingCenter.Send<object, string>(this, "SetSourceToNewActivity", playUrl);
+            // Passes the same address to the player renderer, which plays it.
+            MessagingCenter.Send<object, string>(this, "Play", playUrl);
 
             // The channel strip comes from an encrypted local file, read whole and decrypted with
             // AES before parsing.
-            using (var stream = await (await FileSystem.Current.LocalStorage.GetFileAsync("OTTLive_TimeLine.json")).OpenAsync(PCLStorage.FileAccess.Read))
+            using (var stream = await (await FileSystem.Current.LocalStorage.GetFileAsync("livePlay.json")).OpenAsync(PCLStorage.FileAccess.Read))
             {
                 byte[] encData = new byte[stream.Length];
                 await stream.ReadAsync(encData, 0, encData.Length);
@@ -308,11 +310,12 @@ namespace OTTProject.Pages
             }
 
 
-            MessagingCenter.Subscribe<string>(this, "PlayerAction", async (label) =>
+            MessagingCenter.Subscribe<string>(this, "OnKeyDown", async (label) =>
             {
                 switch (label)
                 {
                     case "NextChannel":
+                    case "ChannelUp":
                         {
                             // Found by name, so the first channel with a given name is used; -1
                             // becomes 0 for next.
@@ -332,10 +335,11 @@ namespace OTTProject.Pages
                             epgName.Text = "" + currentChannel.LiveName + "  "
                                 + DateTime.Now.ToString("HH:mm") + "　";
                             xPlayer.SourceUrl = mediaUrl;
-                            MessagingCenter.Send<object, string>(this, "SetSourceToNewActivity", mediaUrl);
+                            MessagingCenter.Send<object, string>(this, "Play", mediaUrl);
                             break;
                         }
                     case "PreChannel":
+                    case "ChannelDown":
                         {
 
                             int targetIndex = livePlayModel.FindIndex(0, x => x.LiveName.Equals(currentChannel.LiveName));
@@ -354,22 +358,32 @@ namespace OTTProject.Pages
                             epgName.Text = "" + currentChannel.LiveName + "  "
                                 + DateTime.Now.ToString("HH:mm") + "　";
                             xPlayer.SourceUrl = mediaUrl;
-                            MessagingCenter.Send<object, string>(this, "SetSourceToNewActivity", mediaUrl);
+                            MessagingCenter.Send<object, string>(this, "Play", mediaUrl);
                             break;
                         }
                     case "Play":
+                    case "MediaPlay":
                         {
                             MessagingCenter.Send<object>(this, "Play");
                             break;
                         }
                     case "Pause":
+                    case "MediaPause":
                         {
                             MessagingCenter.Send<object>(this, "Pause");
                             break;
                         }
                     case "Stop":
+                    case "MediaStop":
                         {
                             MessagingCenter.Send<object>(this, "Stop");
+                            break;
+                        }
+                    case "DpadCenter":
+                    case "DpadLeft":
+                    case "DpadRight":
+                        {
+                            MessagingCenter.Send<object>(this, label);
                             break;
                         }
                 }
@@ -377,12 +391,12 @@ namespace OTTProject.Pages
         }
 
         /// <summary>
-        /// Tells the native side to unsubscribe and go back to portrait before leaving the page.
+        /// Tells the native side to release the player and leave full screen before leaving the page.
         /// </summary>
         protected override bool OnBackButtonPressed()
         {
-            MessagingCenter.Send<object>(this, "UnSubscribe");
-            MessagingCenter.Send<object>(this, "SetPortrait");
+            MessagingCenter.Send<object>(this, "Release");
+            MessagingCenter.Send<object>(this, "BackPress");
             return base.OnBackButtonPressed();
         }
 
@@ -402,7 +416,7 @@ namespace OTTProject.Pages
             epgName.Text = "" + currentChannel.LiveName + "  "
                 + DateTime.Now.ToString("HH:mm") + "　";
             xPlayer.SourceUrl = mediaUrl;
-            MessagingCenter.Send<object, string>(this, "SetSourceToNewActivity", mediaUrl);
+            MessagingCenter.Send<object, string>(this, "Play", mediaUrl);
         }
 
         async void OnListViewItemTapped(object sender, EventArgs e)
@@ -437,7 +451,7 @@ namespace OTTProject.Pages
             lstEPGProgram = new List<ProgramItem>();
 
             //clear
-            lstEPG.SetBinding(ItemsView<Cell>.ItemsSourceProperty, ".");
+            lstEPG.SetBinding(ItemsView<Cell>.ItemsSourceProperty, "lstEPGProgram");
 
             channels.onSuccess += (t, _lChannels) =>
             {
@@ -462,7 +476,7 @@ namespace OTTProject.Pages
                             }
 
                             lstEPGProgram = new List<ProgramItem>(_lstProg);
-                            lstEPG.SetBinding(ItemsView<Cell>.ItemsSourceProperty, ".");
+                            lstEPG.SetBinding(ItemsView<Cell>.ItemsSourceProperty, "lstEPGProgram");
 
                             var curItem = lstEPGProgram.FirstOrDefault(x => x.CurrentEvent);
 

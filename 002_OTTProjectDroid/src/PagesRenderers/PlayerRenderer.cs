@@ -27,6 +27,8 @@ using Activity = Android.App.Activity;
 using Uri = Android.Net.Uri;
 using Format = Com.Google.Android.Exoplayer2.Format;
 
+[assembly: ExportRenderer(typeof(Player), typeof(PlayerRenderer))]
+
 namespace OTTProject.Droid.PagesRenderers
 {
 	/// <summary>
@@ -72,6 +74,9 @@ namespace OTTProject.Droid.PagesRenderers
 			MessagingCenter.Subscribe<object>(this, "DpadCenter", DpadCenter);
 			MessagingCenter.Subscribe<object>(this, "DpadLeft", DpadLeft);
 			MessagingCenter.Subscribe<object>(this, "DpadRight", DpadRight);
+			MessagingCenter.Subscribe<object>(this, "Play", obj => { if (_player != null) _player.PlayWhenReady = true; });
+			MessagingCenter.Subscribe<object>(this, "Pause", obj => { if (_player != null) _player.PlayWhenReady = false; });
+			MessagingCenter.Subscribe<object>(this, "Stop", obj => { if (_player != null) _player.Stop(); });
 		}
 
 		void DpadCenter(object obj)

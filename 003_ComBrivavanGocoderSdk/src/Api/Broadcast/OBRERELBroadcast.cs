@@ -6,7 +6,7 @@ namespace Com.Brivavan.Gocoder.Sdk.Api.Broadcast
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brivavan.gocoder.sdk.api.broadcast']/class[@name='OBRERELBroadcast']"
 	[global::Android.Runtime.Register("com/brivavan/gocoder/sdk/api/broadcast/OBRERELBroadcast", DoNotGenerateAcw=true)]
-	public class OBRERELBroadcast : global::Java.Lang.Object
+	public partial class OBRERELBroadcast : global::Java.Lang.Object
 	{
 		/// <summary>
 		/// Cached JNI field ID for the static LOG_STAT_SAMPLES field. Zero means it has not been

@@ -127,6 +127,16 @@ namespace Com.Brivavan.Gocoder.Sdk.Api.Errors {
 			}
 		}
 
+		static IntPtr NO_ERROR_REDIRECTING_jfieldId;
+		[Register ("NO_ERROR_REDIRECTING")]
+		public static int NoErrorRedirecting {
+			get {
+				if (NO_ERROR_REDIRECTING_jfieldId == IntPtr.Zero)
+					NO_ERROR_REDIRECTING_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "NO_ERROR_REDIRECTING", "I");
+				return JNIEnv.GetStaticIntField (class_ref, NO_ERROR_REDIRECTING_jfieldId);
+			}
+		}
+
 		/// <summary>
 		/// Identify this exact Java and managed type pair for the runtime's choice between direct
 		/// and virtual calls.

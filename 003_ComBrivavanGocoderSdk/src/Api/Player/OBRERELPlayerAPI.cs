@@ -139,7 +139,7 @@ namespace Com.Brivavan.Gocoder.Sdk.Api.Player
 				var __this = global::Java.Lang.Object.GetObject<Com.Brivavan.Gocoder.Sdk.Api.Player.OBRERELPlayerAPI.IWZAudioStreamReceiver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// Java's byte array is copied into a managed array; edits made by the handler are
 				// copied back so Java sees them.
-				var p2 = (byte[]) JNIEnv.GetArray (native_p2, Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
+				var p2 = (byte[]) JNIEnv.GetArray (native_p2, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
 				__this.OnAudioSampleReceived (p0, p1, p2);
 				if (p2 != null)
 					JNIEnv.CopyArray (p2, native_p2);
@@ -297,7 +297,7 @@ namespace Com.Brivavan.Gocoder.Sdk.Api.Player
 				var __this = global::Java.Lang.Object.GetObject<Com.Brivavan.Gocoder.Sdk.Api.Player.OBRERELPlayerAPI.IWZVideoStreamReceiver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// Frame bytes are copied into managed memory, and edits are copied back to the
 				// Java array after the handler returns.
-				var p2 = (byte[]) JNIEnv.GetArray (native_p2, Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
+				var p2 = (byte[]) JNIEnv.GetArray (native_p2, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
 				__this.OnVideoFrameReceived (p0, p1, p2, p3);
 				if (p2 != null)
 					JNIEnv.CopyArray (p2, native_p2);

@@ -1,8 +1,8 @@
 using System;
 using Android.Runtime;
-using Com.Brivavan.Gocoder.Sdk.Api.Status;
+using Com.Brivavan.Gocoder.Sdk.Api.Errors;
 
-namespace Com.Brivavan.Gocoder.Sdk.Api.Status
+namespace Com.Brivavan.Gocoder.Sdk.Support.Status
 {
   public interface IStatsReceiver
     {

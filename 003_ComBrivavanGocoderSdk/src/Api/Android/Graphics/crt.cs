@@ -33,7 +33,7 @@ namespace Com.Brivavan.Gocoder.Sdk.Api.Android.Graphics {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.brivavan.gocoder.sdk.api.android.graphics']/class[@name='OBRERELTextManager']/field[@name='mAssetManager']"
 		[Register ("mAssetManager")]
-		Android.Content.Res.AssetManager MAssetManager {
+		global::Android.Content.Res.AssetManager MAssetManager {
 			get {
 				// The getter and the setter each check the cache, so whichever runs first does the
 				// lookup.

@@ -509,7 +509,7 @@ namespace Com.Brivavan.Gocoder.Sdk.Support.Android.Graphics.Text {
 
 namespace Com.Brivavan.Gocoder.Sdk.Support.Android.Graphics.Text.Programs {
 	[Register ("com/brivavan/gocoder/sdk/support/android/graphics/text/programs/BatchTextProgram", DoNotGenerateAcw=true)]
-	public class BatchTextProgram : global::Com.Brivavan.Gocoder.Sdk.Support.Android.Graphics.Text.Program {
+	public class BatchTextProgram : global::Com.Brivavan.Gocoder.Sdk.Support.Android.Graphics.Text.Programs.Program {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
