@@ -95,7 +95,6 @@ namespace Com.Google.Android.Exoplayer2
         public IMediaSource MediaSource { get; private set; }
         public int PlaybackState { get; private set; } = ExoPlayer.StateIdle;
         public bool IsReleased { get; private set; }
-        public int RendererCount => 0;
 
         public bool PlayWhenReady
         {
@@ -114,8 +113,6 @@ namespace Com.Google.Android.Exoplayer2
             if (!listeners.Contains(listener))
                 listeners.Add(listener);
         }
-
-        public void RemoveListener(IExoPlayerEventListener listener) => listeners.Remove(listener);
 
         public void SetVideoDebugListener(Video.IVideoRendererEventListener listener) { }
 
@@ -228,12 +225,7 @@ namespace Com.Google.Android.Exoplayer2.Source
         }
     }
 
-    public partial class LoopingMediaSource : Java.Lang.Object, IMediaSource
-    {
-        public LoopingMediaSource(IMediaSource childSource) { Child = childSource; }
-        public IMediaSource Child { get; }
-        public void ReleaseSource() => Child.ReleaseSource();
-    }
+    public partial class LoopingMediaSource : Java.Lang.Object { }
 
     public partial class TrackGroup : Java.Lang.Object
     {
@@ -353,7 +345,6 @@ namespace Com.Google.Android.Exoplayer2.UI
 
         public void SetResizeMode(int resizeMode) => ResizeMode = resizeMode;
         public void ShowController() => IsControllerVisible = true;
-        public void HideController() => IsControllerVisible = false;
 
         public override bool OnTouchEvent(MotionEvent e)
         {

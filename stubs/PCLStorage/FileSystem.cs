@@ -71,7 +71,7 @@ namespace PCLStorage
         public Task<IFile> CreateFileAsync(string desiredName, CreationCollisionOption option)
         {
             var full = Path.Combine(path, desiredName);
-            using (new FileStream(full, FileMode.Create, System.IO.FileAccess.Write)) { }
+            using (new FileStream(full, FileMode.Create, System.IO.FileAccess.Write, FileShare.ReadWrite)) { }
             return Task.FromResult<IFile>(new LocalFile(full));
         }
     }
@@ -85,8 +85,8 @@ namespace PCLStorage
         public Task<Stream> OpenAsync(FileAccess fileAccess)
         {
             Stream stream = fileAccess == FileAccess.Read
-                ? new FileStream(path, FileMode.Open, System.IO.FileAccess.Read, FileShare.Read)
-                : new FileStream(path, FileMode.Open, System.IO.FileAccess.ReadWrite, FileShare.None);
+                ? new FileStream(path, FileMode.Open, System.IO.FileAccess.Read, FileShare.ReadWrite)
+                : new FileStream(path, FileMode.Open, System.IO.FileAccess.ReadWrite, FileShare.ReadWrite);
             return Task.FromResult(stream);
         }
     }

@@ -23,21 +23,21 @@ namespace Xamarin.Forms
     /// </summary>
     public static class Forms
     {
-        public static bool IsInitialized { get; private set; }
+        static bool initialized;
 
-        public static Context Context { get; private set; }
+        internal static Context Context { get; private set; }
 
         public static void Init(Context activity, Bundle bundle)
         {
             Context = activity;
-            if (IsInitialized)
+            if (initialized)
                 return;
             Device.PlatformServices = new AndroidPlatformServices();
             Device.SetIdiom(TargetIdiom.Phone);
             DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
             DependencyService.Register<IDeserializer, PropertiesDeserializer>();
             Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
-            IsInitialized = true;
+            initialized = true;
         }
     }
 
@@ -101,8 +101,8 @@ namespace Xamarin.Forms
         public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken)
             => new HttpClient().GetStreamAsync(uri, cancellationToken);
 
-        /// <summary>No isolated storage here: image caching is off.</summary>
-        public IIsolatedStorageFile GetUserStoreForApplication() => null;
+        /// <summary>The app's isolated storage (the image cache): a folder in its files folder.</summary>
+        public IIsolatedStorageFile GetUserStoreForApplication() => new IsolatedStorageFile();
 
         /// <summary>Opens the address in another app, as a view intent.</summary>
         public void OpenUriAction(Uri uri)
@@ -113,6 +113,34 @@ namespace Xamarin.Forms
         /// <summary>Nothing is drawn here, so a view measures as the size it requests.</summary>
         public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint)
             => new SizeRequest(new Size(Math.Max(0, view.WidthRequest), Math.Max(0, view.HeightRequest)));
+    }
+
+    sealed class IsolatedStorageFile : IIsolatedStorageFile
+    {
+        static string Root => Path.Combine(Android.App.AndroidHost.DataDir, "files", ".isolated-storage");
+
+        static string Full(string path) => Path.Combine(Root, path);
+
+        public Task CreateDirectoryAsync(string path)
+        {
+            Directory.CreateDirectory(Full(path));
+            return Task.CompletedTask;
+        }
+
+        public Task<bool> GetDirectoryExistsAsync(string path) => Task.FromResult(Directory.Exists(Full(path)));
+
+        public Task<bool> GetFileExistsAsync(string path) => Task.FromResult(File.Exists(Full(path)));
+
+        public Task<DateTimeOffset> GetLastWriteTimeAsync(string path) => Task.FromResult(new DateTimeOffset(File.GetLastWriteTimeUtc(Full(path))));
+
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access)
+            => OpenFileAsync(path, mode, access, FileShare.Read);
+
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(Full(path)));
+            return Task.FromResult<Stream>(new FileStream(Full(path), mode, access, share));
+        }
     }
 
     /// <summary>Animation frames every 16 ms on the main thread while enabled.</summary>

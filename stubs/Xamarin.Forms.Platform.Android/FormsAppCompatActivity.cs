@@ -20,8 +20,6 @@ namespace Xamarin.Forms.Platform.Android
     {
         public static int ToolbarResource { get; set; }
 
-        public static int TabLayoutResource { get; set; }
-
         Xamarin.Forms.Application application;
         FormsPlatform platform;
         bool started;
@@ -35,7 +33,6 @@ namespace Xamarin.Forms.Platform.Android
 
             platform = new FormsPlatform(this, application);
             SetContentView(platform.RootView);
-            MessagingCenter.Subscribe<Page, AlertArguments>(this, Page.AlertSignalName, (page, args) => ShowAlert(args));
             platform.SetPage(application.MainPage);
             application.PropertyChanged += (s, e) =>
             {
@@ -60,6 +57,7 @@ namespace Xamarin.Forms.Platform.Android
         protected override void OnResume()
         {
             base.OnResume();
+            MessagingCenter.Subscribe<Page, AlertArguments>(this, Page.AlertSignalName, (page, args) => ShowAlert(args));
             if (application != null && !started)
                 application.SendResume();
             started = false;
@@ -68,6 +66,7 @@ namespace Xamarin.Forms.Platform.Android
         protected override void OnPause()
         {
             base.OnPause();
+            MessagingCenter.Unsubscribe<Page, AlertArguments>(this, Page.AlertSignalName);
             application?.SendSleep();
         }
 
@@ -153,6 +152,7 @@ namespace Xamarin.Forms.Platform.Android
         void Remove(Page page)
         {
             Hide(page);
+            page.IsPlatformEnabled = false;
             foreach (var p in renderers.Keys.Where(p => p == page || IsInside(p, page)).ToList())
             {
                 foreach (var r in renderers[p])
@@ -177,8 +177,8 @@ namespace Xamarin.Forms.Platform.Android
         {
             yield return page;
             IEnumerable<Page> inner = Enumerable.Empty<Page>();
-            if (page is MasterDetailPage drawer && drawer.Detail != null)
-                inner = VisiblePages(drawer.Detail);
+            if (page is MasterDetailPage drawer)
+                inner = new[] { drawer.Master, drawer.Detail }.Where(p => p != null).SelectMany(VisiblePages);
             else if (page is IPageContainer<Page> container && container.CurrentPage != null)
                 inner = VisiblePages(container.CurrentPage);
             foreach (var p in inner)
@@ -192,6 +192,7 @@ namespace Xamarin.Forms.Platform.Android
                 if (p is NavigationPage navigation && watched.Add(navigation))
                     Watch(navigation);
                 CreateRenderers(p);
+                p.IsPlatformEnabled = true;
                 p.SendAppearing();
             }
         }
@@ -235,6 +236,7 @@ namespace Xamarin.Forms.Platform.Android
                     continue;
                 if (element is VisualElement visual && !list.Any(r => r.Element == visual))
                 {
+                    visual.IsPlatformEnabled = true;
                     Type type = Registrar.Registered.GetHandlerTypeForObject(visual);
                     if (type != null && typeof(IVisualElementRenderer).IsAssignableFrom(type) && !type.IsAbstract)
                     {

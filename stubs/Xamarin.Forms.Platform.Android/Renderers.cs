@@ -1,6 +1,5 @@
 // Stand-in for Xamarin.Forms' Android renderers: ExportRenderer, ElementChangedEventArgs, IVisualElementRenderer and ViewRenderer<TElement, TNativeView>.
 using System;
-using System.ComponentModel;
 using Android.Content;
 using Android.Views;
 
@@ -31,7 +30,7 @@ namespace Xamarin.Forms.Platform.Android
     }
 
     /// <summary>What the platform asks of a renderer: its element and its Android view.</summary>
-    public interface IVisualElementRenderer
+    interface IVisualElementRenderer
     {
         VisualElement Element { get; }
         global::Android.Views.View View { get; }
@@ -39,9 +38,8 @@ namespace Xamarin.Forms.Platform.Android
     }
 
     /// <summary>
-    /// The Android view group standing for a Forms view: SetElement raises OnElementChanged, the
-    /// renderer puts its native control in with SetNativeControl, and element property changes come
-    /// to OnElementPropertyChanged.
+    /// The Android view group standing for a Forms view: SetElement raises OnElementChanged and the
+    /// renderer puts its native control in with SetNativeControl.
     /// </summary>
     public abstract class ViewRenderer<TElement, TNativeView> : ViewGroup, IVisualElementRenderer
         where TElement : Xamarin.Forms.View
@@ -61,22 +59,14 @@ namespace Xamarin.Forms.Platform.Android
 
         void IVisualElementRenderer.SetElement(VisualElement element) => SetElement((TElement)element);
 
-        public void SetElement(TElement element)
+        void SetElement(TElement element)
         {
             TElement old = Element;
-            if (old != null)
-                old.PropertyChanged -= OnElementPropertyChanged;
             Element = element;
-            if (element != null)
-                element.PropertyChanged += OnElementPropertyChanged;
             OnElementChanged(new ElementChangedEventArgs<TElement>(old, element));
         }
 
         protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e)
-        {
-        }
-
-        protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
         }
 

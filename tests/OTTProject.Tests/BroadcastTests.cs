@@ -1,30 +1,25 @@
+// The broadcast screen (GoCoderActivity) on the Android host stand-in, with the SDK's licence check in force.
 using System.Linq;
 using Android.App;
 using Android.Content;
 using OTTProject.Droid;
 using Xunit;
 
-namespace OTTProject.Tests
+[Collection("Android host")]
+public class BroadcastTests
 {
-    public class BroadcastTests
+    // Job 9: started from the app with a user and a licence key, the screen shows the SDK's refusal and goes no further.
+    [Fact]
+    public void GoCoderActivityShowsTheLicenceRefusalAndStops()
     {
-        // Job 9: the broadcast screen, started with a user and a licence key, shows the SDK's refusal and goes no further.
-        [Fact]
-        public void GoCoderActivity_ShowsLicenceRefusalAndStops()
-        {
-            // The screen reads Application.Current.Properties, as when MainActivity has loaded the Forms app.
-            if (!Xamarin.Forms.Forms.IsInitialized)
-                Xamarin.Forms.Forms.Init(Application.Context, null);
-            Xamarin.Forms.Application.Current ??= new Xamarin.Forms.Application();
+        var main = AndroidHost.Launch<MainActivity>();
+        var intent = new Intent(main, typeof(GoCoderActivity));
+        intent.PutExtra("UserName", "viewer");
+        intent.PutExtra("SDKKeyData", "not-a-licence-key");
+        AndroidHost.RunOnMainThread(() => main.StartActivity(intent));
 
-            var intent = new Intent(Application.Context, typeof(GoCoderActivity));
-            intent.PutExtra("UserName", "viewer");
-            intent.PutExtra("SDKKeyData", "not-a-licence-key");
-            Application.Context.StartActivity(intent);
-
-            Assert.True(AndroidHost.WaitFor(() => AndroidHost.Toasts.Any(t => t.StartsWith("GoCoder SDK error: ") && t.Contains("refused"))));
-            var activity = AndroidHost.StartedActivities.OfType<GoCoderActivity>().Last();
-            Assert.Null(activity.FindViewById(Resource.Id.btn_stream));
-        }
+        Assert.True(AndroidHost.WaitFor(() => AndroidHost.Toasts.Any(t => t.StartsWith("GoCoder SDK error: ") && t.Contains("refused"))));
+        var broadcast = AndroidHost.StartedActivities.OfType<GoCoderActivity>().Last();
+        Assert.Null(broadcast.FindViewById(Resource.Id.btn_stream));
     }
 }

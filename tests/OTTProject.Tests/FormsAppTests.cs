@@ -4,8 +4,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Threading;
+using System.Threading.Tasks;
 using Android.App;
-using Android.Content;
 using OTTProject;
 using OTTProject.Class;
 using OTTProject.Droid;
@@ -18,12 +19,18 @@ using Application = Xamarin.Forms.Application;
 [Collection("Android host")]
 public class FormsAppTests
 {
-    static FormsAppTests()
+    static FormsAppTests() => OTTServer.StandIn.ApplySetting();
+
+    /// <summary>Saves the channel backup as the launcher does before it opens MainActivity.</summary>
+    static void SaveBackup()
     {
-        OTTServer.StandIn.ApplySetting();
-        // The channel backup, as the launcher saves it before it opens MainActivity.
-        DataIngest.SaveLiveDataToLocal(DataIngest.LoadLivePlayAsyncTest("com.ottproject.droid", "host", "id").Result);
-        Until(() => { try { return DataIngest.LoadLiveDataFromLocal().Result.Count > 0; } catch (Exception) { return false; } });
+        var channels = Task.Run(() => DataIngest.LoadLivePlayAsyncTest("com.ottproject.droid", "host", "id")).Result;
+        Task.Run(() => DataIngest.SaveLiveDataToLocal(channels));
+        Assert.True(SpinWait.SpinUntil(() =>
+        {
+            try { return Task.Run(DataIngest.LoadLiveDataFromLocal).Result.Count == channels.Count; }
+            catch (AggregateException) { return false; }
+        }, 20000));
     }
 
     static void Until(Func<bool> condition) => Assert.True(AndroidHost.WaitFor(condition), "timed out");
@@ -33,9 +40,12 @@ public class FormsAppTests
         .SelectMany(c => (c is T t ? new[] { t } : new T[0]).Concat(All<T>(c))).ToList();
     static void Tap(View v) => Ui(() => ((TapGestureRecognizer)v.GestureRecognizers[0]).SendTapped(v));
 
-    /// <summary>Starts MainActivity with the app's data cleared, as after an install, and returns the menu drawer.</summary>
+    /// <summary>Closes the app, starts MainActivity (with the app's data cleared, as after an install) and returns the menu drawer.</summary>
     static MainMasterDetailPage Launch(bool clearData = true)
     {
+        foreach (var running in AndroidHost.RunningActivities)
+            Ui(running.Finish);
+        Until(() => AndroidHost.RunningActivities.Count == 0);
         string store = Path.Combine(AndroidHost.DataDir, "files", "PropertyStore.forms");
         if (clearData && File.Exists(store))
             File.Delete(store);
@@ -108,24 +118,24 @@ public class FormsAppTests
     }
 
     [Fact]
-    public void TheLogoutIconSignsOut()
+    public async Task TheLogoutIconSignsOut()
     {
         var drawer = SignedIn();
         Tap(drawer.FindByName<Image>("userImg"));
         Until(() => drawer.FindByName<Label>("userName").Text == Coms.E_MEMBER);
         Assert.False((bool)Application.Current.Properties[Coms.E_ISLOGGEDIN]);
         // The ended session no longer gets the channel list.
-        Assert.Equal(401, new ApiServices(true).GetLivePlayAsync().Result.StatusCode);
+        Assert.Equal(401, (await new ApiServices(true).GetLivePlayAsync()).StatusCode);
     }
 
     [Fact]
-    public void TheChannelListNeedsASession()
+    public async Task TheChannelListNeedsASession()
     {
-        Assert.Equal(401, new ApiServices(false).GetLivePlayAsync(new CookieCollection()).Result.StatusCode);
+        Assert.Equal(401, (await new ApiServices(false).GetLivePlayAsync(new CookieCollection())).StatusCode);
     }
 
     [Fact]
-    public void ChangePasswordAsksForANewSignIn()
+    public async Task ChangePasswordAsksForANewSignIn()
     {
         var drawer = SignedIn();
         var page = OpenMenu(drawer, Coms.E_PWT);
@@ -141,10 +151,10 @@ public class FormsAppTests
         Until(() => Top(drawer) is LoginPage);
         Assert.False((bool)Application.Current.Properties[Coms.E_ISLOGGEDIN]);
 
-        var relogin = new ApiServices(false).LogInAsync(new LogInModel { UserName = "viewer", Password = "viewer-pass-2" }).Result;
+        var relogin = await new ApiServices(false).LogInAsync(new LogInModel { UserName = "viewer", Password = "viewer-pass-2" });
         Assert.True(relogin.isSuccessed);
         Application.Current.Properties["cookies"] = Newtonsoft.Json.JsonConvert.SerializeObject(relogin.Cookies);
-        Assert.True(new ApiServices(true).ChangePasswordAsync("viewer-pass-2", "viewer-pass", "viewer-pass").Result.isSuccessed);
+        Assert.True((await new ApiServices(true).ChangePasswordAsync("viewer-pass-2", "viewer-pass", "viewer-pass")).isSuccessed);
     }
 
     [Fact]
@@ -165,6 +175,7 @@ public class FormsAppTests
     [Fact]
     public void TheChannelListComesFromTheBackupAndATapOpensThePlayer()
     {
+        SaveBackup();
         var drawer = Launch();
         var list = All<ListView>(drawer.Detail)[0];
         Assert.Null(list.ItemsSource);
@@ -172,13 +183,14 @@ public class FormsAppTests
         list = All<ListView>(drawer.Detail)[0];
         Until(() => list.ItemsSource != null);
         Assert.Equal(new[] { "DB Live", "BBC", "Bloomberg", "Fox News" }, ((List<LiveOTTSub>)list.ItemsSource).Select(c => c.LiveName));
-        Ui(() => list.NotifyRowTapped(1));
-        Until(() => ((NavigationPage)drawer.Detail).CurrentPage is PlayerView p && p.Title == "BBC");
+        Ui(() => list.NotifyRowTapped(2));
+        Until(() => ((NavigationPage)drawer.Detail).CurrentPage is PlayerView p && p.Title == "Bloomberg");
     }
 
     [Fact]
     public void ThePlayerGetsALoadBalancedUrlWithALocalOrServerHashAndTheChannelsGuide()
     {
+        SaveBackup();
         var drawer = SignedIn();
         var list = All<ListView>(drawer.Detail)[0];
         Until(() => list.ItemsSource != null);

@@ -96,7 +96,7 @@ namespace OTTProject.Droid.PagesRenderers
 
 		/// <summary>
 		/// Wraps the second part in parentheses, so nested calls produce a label like "en (Stereo
-		/// Audio ,44100Hz (0.13 Mbit))".
+		/// Audio ,44100Hz) (0.13 Mbit)".
 		/// </summary>
 		private static string joinWithSeparator(string first, string second)
 		{

@@ -68,16 +68,13 @@ namespace Android.Content
     public partial interface ISharedPreferences : Android.Runtime.IJavaObject
     {
         string GetString(string key, string defValue);
-        bool Contains(string key);
         ISharedPreferencesEditor Edit();
     }
 
     public partial interface ISharedPreferencesEditor : Android.Runtime.IJavaObject
     {
         ISharedPreferencesEditor PutString(string key, string value);
-        ISharedPreferencesEditor Remove(string key);
         bool Commit();
-        void Apply();
     }
 
     /// <summary>A preferences file (key/value strings as JSON) under the host's data folder.</summary>
@@ -103,11 +100,8 @@ namespace Android.Content
         }
 
         public string GetString(string key, string defValue) => Load().TryGetValue(key, out var v) ? v : defValue;
-        public bool Contains(string key) => Load().ContainsKey(key);
         public ISharedPreferencesEditor Edit() { pending = Load(); return this; }
         public ISharedPreferencesEditor PutString(string key, string value) { pending[key] = value; return this; }
-        public ISharedPreferencesEditor Remove(string key) { pending.Remove(key); return this; }
-        public void Apply() => Commit();
 
         public bool Commit()
         {
@@ -240,10 +234,6 @@ namespace Android.Hardware
 
 namespace Android.Preferences
 {
-    public partial class PreferenceManager : Java.Lang.Object
-    {
-        /// <summary>The app's default preferences file (package name + "_preferences").</summary>
-        public static Android.Content.ISharedPreferences GetDefaultSharedPreferences(Android.Content.Context context)
-            => context.GetSharedPreferences(context.PackageName + "_preferences", Android.Content.FileCreationMode.Private);
-    }
+    /// <summary>MainActivity names this namespace; none of its members are called.</summary>
+    public partial class PreferenceManager : Java.Lang.Object { }
 }

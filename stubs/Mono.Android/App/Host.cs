@@ -115,7 +115,10 @@ namespace Android.App
             return result;
         }
 
-        /// <summary>Waits until the condition holds (checked on the main thread) or the timeout passes.</summary>
+        /// <summary>
+        /// Waits until the condition holds or the timeout passes. The condition runs on the main thread (so it sees views
+        /// between messages): it must not block on the app's tasks, whose continuations need that thread.
+        /// </summary>
         public static bool WaitFor(Func<bool> condition, int timeoutMs = 20000)
         {
             var end = DateTime.UtcNow.AddMilliseconds(timeoutMs);
@@ -346,11 +349,7 @@ namespace Android.App
 
         public virtual void Finish() => AndroidHost.Finish(this);
 
-        public void SetResult([Android.Runtime.GeneratedEnum] Result resultCode) => this.resultCode = resultCode;
-        public void SetResult([Android.Runtime.GeneratedEnum] Result resultCode, Intent data) { this.resultCode = resultCode; resultData = data; }
-
         public virtual void StartActivityForResult(Intent intent, int requestCode) => AndroidHost.StartActivity(this, intent, requestCode);
-        public virtual void StartActivityForResult(Type type, int requestCode) => StartActivityForResult(new Intent(this, type), requestCode);
 
         /// <summary>Runs at once on the main thread, else is posted to it.</summary>
         public void RunOnUiThread(Action action)
@@ -483,13 +482,7 @@ namespace Android.OS
 
         public Bundle() { }
 
-        public void PutString(string key, string value) => values[key] = value;
-        public void PutInt(string key, int value) => values[key] = value;
-        public void PutBoolean(string key, bool value) => values[key] = value;
         public string GetString(string key) => values.TryGetValue(key, out var v) ? v as string : null;
-        public int GetInt(string key, int defaultValue = 0) => values.TryGetValue(key, out var v) && v is int i ? i : defaultValue;
-        public bool GetBoolean(string key, bool defaultValue = false) => values.TryGetValue(key, out var v) && v is bool b ? b : defaultValue;
-        public bool ContainsKey(string key) => values.ContainsKey(key);
     }
 }
 
@@ -526,16 +519,10 @@ namespace Android.Content
         public Intent SetAction(string action) { Action = action; return this; }
         public Intent SetType(string type) { Type = type; return this; }
         public Intent AddCategory(string category) { categories.Add(category); return this; }
-        public Intent SetData(Android.Net.Uri data) { Data = data; return this; }
 
         public Intent PutExtra(string name, string value) { extras.values[name] = value; return this; }
-        public Intent PutExtra(string name, int value) { extras.values[name] = value; return this; }
-        public Intent PutExtra(string name, bool value) { extras.values[name] = value; return this; }
         public Intent PutExtra(string name, Intent value) { extras.values[name] = value; return this; }
         public string GetStringExtra(string name) => extras.GetString(name);
-        public int GetIntExtra(string name, int defaultValue) => extras.GetInt(name, defaultValue);
-        public bool GetBooleanExtra(string name, bool defaultValue) => extras.GetBoolean(name, defaultValue);
-        public bool HasExtra(string name) => extras.ContainsKey(name);
 
         public static Intent CreateChooser(Intent target, string title)
             => new Intent(ActionChooser).PutExtra(ExtraIntent, target).PutExtra(ExtraTitle, title);

@@ -48,7 +48,6 @@ namespace Android.OS
     public static partial class SystemClock
     {
         public static long UptimeMillis() => System.Environment.TickCount64;
-        public static long ElapsedRealtime() => System.Environment.TickCount64;
     }
 
     /// <summary>RunInBackground runs on the thread pool, OnPostExecute on the main thread.</summary>

@@ -315,7 +315,6 @@ namespace Android
             public const string RecordAudio = "android.permission.RECORD_AUDIO";
             public const string ReadExternalStorage = "android.permission.READ_EXTERNAL_STORAGE";
             public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
-            public const string Internet = "android.permission.INTERNET";
         }
     }
 

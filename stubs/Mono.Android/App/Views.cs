@@ -242,7 +242,6 @@ namespace Android.Views
         public View FindViewById(int id) => decor.FindViewById(id);
         public void AddFlags(WindowManagerFlags flags) => Attributes.Flags |= flags;
         public void ClearFlags(WindowManagerFlags flags) => Attributes.Flags &= ~flags;
-        public void SetFlags(WindowManagerFlags flags, WindowManagerFlags mask) => Attributes.Flags = (Attributes.Flags & ~mask) | (flags & mask);
     }
 
     public partial class WindowManagerLayoutParams : ViewGroup.LayoutParams
@@ -479,10 +478,6 @@ namespace Android.Views
     {
         MotionEvent() { }
 
-        public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
-            => new MotionEvent { DownTime = downTime, EventTime = eventTime, Action = action, X = x, Y = y };
-
-        public long DownTime { get; private set; }
         public long EventTime { get; private set; }
         public MotionEventActions Action { get; private set; }
         float X, Y;
@@ -583,12 +578,8 @@ namespace Android.Graphics
         public byte R => (byte)(ToArgb >> 16);
         public byte G => (byte)(ToArgb >> 8);
         public byte B => (byte)ToArgb;
-        public static Color Black => new Color(unchecked((int)0xFF000000));
         public static Color White => new Color(unchecked((int)0xFFFFFFFF));
         public static Color Red => new Color(unchecked((int)0xFFFF0000));
-        public static Color Green => new Color(unchecked((int)0xFF00FF00));
-        public static Color Blue => new Color(unchecked((int)0xFF0000FF));
-        public static Color Gray => new Color(unchecked((int)0xFF888888));
         public static Color Transparent => new Color(0);
         public static implicit operator int(Color c) => c.ToArgb;
     }

@@ -28,37 +28,18 @@ namespace Android.Widget
         }
     }
 
-    public partial class RelativeLayout : ViewGroup
-    {
-        public RelativeLayout(Context context) : base(context) { }
-        public RelativeLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public partial class ScrollView : FrameLayout
-    {
-        public ScrollView(Context context) : base(context) { }
-        public ScrollView(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
     public partial class TextView : View
     {
         public TextView(Context context) : base(context) { }
 
-        /// <summary>Reads android:text and android:hint ("@string/..." resolved).</summary>
+        /// <summary>Reads android:text ("@string/..." resolved).</summary>
         public TextView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             if (attrs is XmlAttributeSet a)
-            {
                 Text = Android.Content.Res.Resources.Table.Resolve(a.Get("text")) ?? string.Empty;
-                Hint = Android.Content.Res.Resources.Table.Resolve(a.Get("hint"));
-            }
         }
 
         public virtual string Text { get; set; } = string.Empty;
-        public virtual string Hint { get; set; }
-        public virtual void SetText(string text) => Text = text ?? string.Empty;
-        public virtual void SetTextColor(Color color) => TextColor = color;
-        internal Color TextColor { get; private set; }
     }
 
     public partial class EditText : TextView
@@ -269,7 +250,6 @@ namespace Android.Widget
         }
 
         public int FirstVisiblePosition => 0;
-        public int LastVisiblePosition => ChildCount - 1;
 
         void Populate()
         {
@@ -285,12 +265,6 @@ namespace Android.Widget
     {
         public ListView(Context context) : base(context) { }
         public ListView(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public partial class GridView : AbsListView
-    {
-        public GridView(Context context) : base(context) { }
-        public GridView(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     public enum ToastLength
