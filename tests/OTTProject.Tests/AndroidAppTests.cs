@@ -96,6 +96,8 @@ public class AndroidAppTests
         Assert.True(Player().PlayWhenReady);
         Key(Keycode.MediaStop);
         Assert.Equal(ExoPlayer.StateIdle, Player().PlaybackState);
+        Key(Keycode.ChannelUp);
+        Until(() => Playing()?.Contains("/bbc/playlist.m3u8") == true);
 
         // No decoder here, so no tracks: the audio and quality menus have nothing to offer.
         int dialogs = AndroidHost.Dialogs.Count;
