@@ -82,11 +82,13 @@ public class AndroidAppTests
         var main = LaunchApp();
         var drawer = (MainMasterDetailPage)Xamarin.Forms.Application.Current.MainPage;
         var channels = Channels();
-        Ui(() => drawer.Detail.Navigation.PushAsync(new PlayerView(channels[0])));
+        var page = new PlayerView(channels[0]);
+        Ui(() => drawer.Detail.Navigation.PushAsync(page));
         PlayerRenderer renderer = null;
         SimpleExoPlayer Player() => renderer.Control.Player;
         string Playing() => ((UriMediaSource)Player().MediaSource)?.Uri?.ToString();
         Until(() => (renderer = Find<PlayerRenderer>(main.Window.DecorView)) != null && renderer.Element.SourceUrl != null && Playing() == renderer.Element.SourceUrl);
+        Until(() => page.BindingContext == page); // the channel strip is read and the remote keys are heard
         Assert.Contains("/dblife/playlist.m3u8", Playing());
 
         void Key(Keycode key) => Ui(() => main.OnKeyDown(key, new KeyEvent(KeyEventActions.Down, key)));
@@ -104,6 +106,7 @@ public class AndroidAppTests
         Key(Keycode.DpadLeft);
         Ui(() => renderer.Control.FindViewById(Resource.Id.btn_quality).PerformClick());
         Assert.Equal(dialogs, AndroidHost.Dialogs.Count);
+        FormsAppTests.LeavePlayer(drawer);
     }
 
     [Fact]

@@ -185,6 +185,7 @@ public class FormsAppTests
         Assert.Equal(new[] { "DB Live", "BBC", "Bloomberg", "Fox News" }, ((List<LiveOTTSub>)list.ItemsSource).Select(c => c.LiveName));
         Ui(() => list.NotifyRowTapped(2));
         Until(() => ((NavigationPage)drawer.Detail).CurrentPage is PlayerView p && p.Title == "Bloomberg");
+        LeavePlayer(drawer);
     }
 
     [Fact]
@@ -209,5 +210,15 @@ public class FormsAppTests
         Tap(bbc);
         Until(() => video.SourceUrl.Contains("/bbc/"));
         Assert.Matches(@"^http://[\w.:-]+/hls/live/bbc/playlist\.m3u8\?U=ottsecure&K=[\w=-]+", video.SourceUrl);
+        LeavePlayer(drawer);
+    }
+
+    // Back leaves the player once it has loaded its channel strip, so its page stops hearing the remote keys that later tests send.
+    internal static void LeavePlayer(MainMasterDetailPage drawer)
+    {
+        var player = ((NavigationPage)drawer.Detail).CurrentPage;
+        Until(() => player.BindingContext == player);
+        Ui(() => drawer.Detail.SendBackButtonPressed());
+        Until(() => ((NavigationPage)drawer.Detail).CurrentPage is not PlayerView);
     }
 }
