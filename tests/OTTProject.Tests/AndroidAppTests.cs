@@ -100,6 +100,11 @@ public class AndroidAppTests
         Assert.Equal(ExoPlayer.StateIdle, Player().PlaybackState);
         Key(Keycode.ChannelUp);
         Until(() => Playing()?.Contains("/bbc/playlist.m3u8") == true);
+        Key(Keycode.ChannelDown);
+        Until(() => Playing()?.Contains("/dblife/") == true);
+        Key(Keycode.ChannelUp);
+        Until(() => Playing()?.Contains("/bbc/") == true);
+        Assert.Matches(@"/hls/live/bbc/playlist\.m3u8(\?|$)", Playing()); // a second visit balances the same stream
 
         // No decoder here, so no tracks: the audio and quality menus have nothing to offer.
         int dialogs = AndroidHost.Dialogs.Count;

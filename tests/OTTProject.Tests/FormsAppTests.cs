@@ -211,6 +211,11 @@ public class FormsAppTests
         Until(() => video.SourceUrl.Contains("/bbc/"));
         Assert.Matches(@"^http://[\w.:-]+/hls/live/bbc/playlist\.m3u8\?U=ottsecure&K=[\w=-]+", video.SourceUrl);
         LeavePlayer(drawer);
+
+        // The service's hash came with the live sign-in; the stored session is the viewer's again.
+        var api = new ApiServices(true);
+        Assert.True(Task.Run(() => api.ChangePasswordAsync("viewer-pass", "viewer-pass-3", "viewer-pass-3")).Result.isSuccessed);
+        Assert.True(Task.Run(() => api.ChangePasswordAsync("viewer-pass-3", "viewer-pass", "viewer-pass")).Result.isSuccessed);
     }
 
     // Back leaves the player once it has loaded its channel strip, so its page stops hearing the remote keys that later tests send.

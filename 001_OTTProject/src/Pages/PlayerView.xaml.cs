@@ -58,7 +58,9 @@ namespace OTTProject.Pages
         /// </summary>
         async Task<LiveOTTSub> GetLoadBalanceUrl(LiveOTTSub channel) {
             string link = channel.url;
-            if (!link.EndsWith("/"))
+            // A link that already ends in the playlist name (as an earlier visit's balancing left it)
+            // is balanced as it stands.
+            if (!link.EndsWith("/") && !link.EndsWith(".m3u8"))
             {
                 if (link.EndsWith("/"))
                 {
@@ -153,8 +155,9 @@ namespace OTTProject.Pages
                     link += "?U=" + ((object)result["user"])?.ToString() + "&K=" + ((object)result["hash"]).ToString() +e;
                 }
             } else {
-                // Stale live cookies are dropped so that the hash request uses only the session
-                // from this login.
+                // The signed-in user's cookies are set aside so that the hash request uses only the
+                // session from this login.
+                object userCookies = Application.Current.Properties.ContainsKey("cookies") ? Application.Current.Properties["cookies"] : null;
                 if (Application.Current.Properties.ContainsKey("cookies"))
                 {
                     Application.Current.Properties.Remove("cookies");
@@ -197,6 +200,13 @@ namespace OTTProject.Pages
                         }
                     }
                 }
+
+                // Once the hash request is done, the signed-in user's session (none when nobody is
+                // signed in) is the stored one again.
+                if (userCookies != null)
+                    Application.Current.Properties["cookies"] = userCookies;
+                else
+                    Application.Current.Properties.Remove("cookies");
             }
 
             return link;
