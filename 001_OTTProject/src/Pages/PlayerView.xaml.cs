@@ -157,7 +157,7 @@ namespace OTTProject.Pages
             } else {
                 // The signed-in user's cookies are set aside so that the hash request uses only the
                 // session from this login.
-                object userCookies = Application.Current.Properties.ContainsKey("cookies") ? Application.Current.Properties["cookies"] : null;
+                Application.Current.Properties.TryGetValue("cookies", out object userCookies);
                 if (Application.Current.Properties.ContainsKey("cookies"))
                 {
                     Application.Current.Properties.Remove("cookies");
