@@ -19,7 +19,7 @@ namespace OTTProject.Class
 
         // Live 시간
         int sessionTime;
-        CookieCollection _cookies;
+        CookieCollection _cookies = new CookieCollection();
 
         #region [ AppVersion ]
         public static async Task<String> AppVersion(string packageName)
@@ -42,11 +42,11 @@ namespace OTTProject.Class
                     var matcher = pattern.Matcher(contentRequest);
                     if (matcher.Find() == true)
                     {
-                        var pattern2 = Pattern.Compile("(Current Version</div><span class=\"htlgb\"><div class=\"BgcNfc\">.*?)<");
+                        var pattern2 = Pattern.Compile("Current Version</div><span class=\"htlgb\"><div class=\"BgcNfc\">(.*?)<");
                         if (pattern2 == null)
                             return string.Empty;
 
-                        var matcher2 = pattern2.Matcher(matcher.Group(1));
+                        var matcher2 = pattern2.Matcher(contentRequest);
                         var matcher3 = matcher2.Find();
                         if (matcher3 == true)
                             return matcher2.Group(1);
@@ -86,7 +86,7 @@ namespace OTTProject.Class
                 }
                 else
                 {
-                    _cookies = null;
+                    _cookies = new CookieCollection();
                 }
             }
         }
@@ -479,7 +479,7 @@ namespace OTTProject.Class
                         var contentRequest = streamReader.ReadToEnd();
                         var statusCode = (int)httpResponse.StatusCode;
                         httpResponse.Dispose();
-                        return new RequestResult() { isSuccessed = true, StatusCode = statusCode, Message = contentRequest };
+                        return new RequestResult() { isSuccessed = false, StatusCode = statusCode, Message = contentRequest };
                     }
                 }
                 else
@@ -524,7 +524,7 @@ namespace OTTProject.Class
                         var contentRequest = streamReader.ReadToEnd();
                         var statusCode = (int)httpResponse.StatusCode;
                         httpResponse.Dispose();
-                        return new RequestResult() { isSuccessed = true, StatusCode = statusCode, Message = contentRequest };
+                        return new RequestResult() { isSuccessed = false, StatusCode = statusCode, Message = contentRequest };
                     }
                 }
                 else
@@ -569,7 +569,7 @@ namespace OTTProject.Class
                         var contentRequest = streamReader.ReadToEnd();
                         var statusCode = (int)httpResponse.StatusCode;
                         httpResponse.Dispose();
-                        return new RequestResult() { isSuccessed = true, StatusCode = statusCode, Message = contentRequest };
+                        return new RequestResult() { isSuccessed = false, StatusCode = statusCode, Message = contentRequest };
                     }
                 }
                 else
@@ -620,7 +620,7 @@ namespace OTTProject.Class
                         var contentRequest = streamReader.ReadToEnd();
                         var statusCode = (int)httpResponse.StatusCode;
                         httpResponse.Dispose();
-                        return new RequestResult() { isSuccessed = true, StatusCode = statusCode, Message = contentRequest };
+                        return new RequestResult() { isSuccessed = false, StatusCode = statusCode, Message = contentRequest };
                     }
                 }
                 else
@@ -644,8 +644,8 @@ namespace OTTProject.Class
             var ipAddress = isLocal ? localIP : "";
 
             var cookieCon = new CookieContainer();
-            var uri = new Uri(hostService + "/api/BelreRen_VIDEOSERVER/HASHKEY?rtmpServer=" + channel.ServerAddress + "/" + channel.ApplicationName + "&stream=" + channel.StreamName + "&userIP=" + ipAddress +
-                "&username=" + channel.UserName + "&passwd=" + channel.Password + "&sessionTime=" + (sessionTime * 60 * 60).ToString());
+            var uri = new Uri(hostService + "/api/BelreRen_VIDEOSERVER/HASHKEY?rtmpServer=" + Uri.EscapeDataString(channel.ServerAddress + "/" + channel.ApplicationName) + "&stream=" + Uri.EscapeDataString(channel.StreamName ?? "") + "&userIP=" + Uri.EscapeDataString(ipAddress ?? "") +
+                "&username=" + Uri.EscapeDataString(channel.UserName ?? "") + "&passwd=" + Uri.EscapeDataString(channel.Password ?? "") + "&sessionTime=" + (sessionTime * 60 * 60).ToString());
 
             cookieCon.Add(uri, _cookies);
 
@@ -679,7 +679,7 @@ namespace OTTProject.Class
                         var contentRequest = streamReader.ReadToEnd();
                         var statusCode = (int)httpResponse.StatusCode;
                         httpResponse.Dispose();
-                        return new RequestResult() { isSuccessed = true, StatusCode = statusCode, Message = contentRequest };
+                        return new RequestResult() { isSuccessed = false, StatusCode = statusCode, Message = contentRequest };
                     }
                 }
                 else
