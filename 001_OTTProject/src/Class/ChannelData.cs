@@ -10,10 +10,10 @@ namespace OTTProject.Class
 {
     public class ChannelData
     {
-        static string s_StreamList = "[{'id':'dblife', 'name':'DB Live', 'image':'db_live.png', 'group':'IR', 'protocol':'http', 'host':'media.example', 'port' : 8080 , 'app':'live', 'stream':'test1', 'hashcode':''}," +
-                                        "{'id':'bbc', 'name':'BBC', 'image':'bbc.png', 'group':'IR', 'protocol':'http', 'host':'media.example', 'port' : 8080 , 'app':'live', 'stream':'test2', 'hashcode':''}," +
-                                        "{'id':'bloomberg', 'name':'Bloomberg', 'image':'bloomberg.png', 'group':'IR', 'protocol':'http', 'host':'media.example', 'port' : 8080 , 'app':'live', 'stream':'test3', 'hashcode':''}," +
-                                        "{'id':'cbs', 'name':'Fox News', 'image':'CBS_News.png', 'group':'IR', 'protocol':'http', 'host':'media.example', 'port' : 8080 , 'app':'live', 'stream':'ccnn', 'hashcode':''}]";
+        static string s_StreamList = "[{'id':'dblife', 'name':'DB Live', 'image':'db_live.png', 'group':'IR', 'protocol':'http', 'host':'media.example', 'port' : 8080 , 'applicationName':'live', 'streamName':'test1', 'hashcode':''}," +
+                                        "{'id':'bbc', 'name':'BBC', 'image':'bbc.png', 'group':'IR', 'protocol':'http', 'host':'media.example', 'port' : 8080 , 'applicationName':'live', 'streamName':'test2', 'hashcode':''}," +
+                                        "{'id':'bloomberg', 'name':'Bloomberg', 'image':'bloomberg.png', 'group':'IR', 'protocol':'http', 'host':'media.example', 'port' : 8080 , 'applicationName':'live', 'streamName':'test3', 'hashcode':''}," +
+                                        "{'id':'cbs', 'name':'Fox News', 'image':'CBS_News.png', 'group':'IR', 'protocol':'http', 'host':'media.example', 'port' : 8080 , 'applicationName':'live', 'streamName':'ccnn', 'hashcode':''}]";
 
         List<ChannelInfo> lstChannel;
 
