@@ -67,11 +67,16 @@ namespace OTTProject.Class
 
 		private string GetDigestHeader(string dir, string _user, string _password)
 		{
+			return GetDigestHeader(dir, _user, _password, "GET");
+		}
+
+		private string GetDigestHeader(string dir, string _user, string _password, string method)
+		{
 			_nc = _nc + 1;
 			string ha1 = CalculateMd5Hash(string.Format("{0}:{1}:{2}", _user, _realm, _password));
 
-			// HA2 always uses GET, even when the request is sent with another method.
-			string ha2 = CalculateMd5Hash(string.Format("{0}:{1}", "GET", dir));
+			// HA2 uses the method the request is sent with.
+			string ha2 = CalculateMd5Hash(string.Format("{0}:{1}", method, dir));
 
 			// The response is MD5(HA1:nonce:nc:cnonce:qop:HA2), with nc as 8 hex digits, for
 			// example 00000001.
@@ -153,8 +158,12 @@ namespace OTTProject.Class
 
 
 
-				// No callback is given here, so a response to this first request is never read.
-				request.BeginGetResponse(null, request);
+				// The first response is waited for here, so a 401 is caught below.
+				using (var firstResponse = request.GetResponse()) {
+					using (StreamReader sr = new StreamReader (firstResponse.GetResponseStream ())) {
+						onSuccess (this, sr.ReadToEnd ());
+					}
+				}
 
 
 
@@ -220,13 +229,13 @@ namespace OTTProject.Class
 				double cnDate = DateTime.Now.Subtract (_cnonceDate).TotalHours;
 
 				if (cnDate < 1) {
-					request.Headers [HttpRequestHeader.Authorization] = GetDigestHeader (dir, _user, _password);
+					request.Headers [HttpRequestHeader.Authorization] = GetDigestHeader (dir, _user, _password, _method);
 				}
 			}
 
 			// The body length is set by hand because the byte array is written directly to the
 			// stream.
-			request.Headers [HttpRequestHeader.ContentLength] = data.Length.ToString ();
+			request.ContentLength = data.Length;
 			request.Accept = "application/xml";
 			request.Method = _method;
 			request.ContentType = _contentType;
@@ -271,8 +280,8 @@ namespace OTTProject.Class
 				var request2 = (HttpWebRequest)WebRequest.Create (uri);
 
 				request2.Accept = "application/xml";
-				request2.Headers [HttpRequestHeader.Authorization] = GetDigestHeader (dir, _user, _password);
-				request2.Headers [HttpRequestHeader.ContentLength] = data.Length.ToString ();
+				request2.Headers [HttpRequestHeader.Authorization] = GetDigestHeader (dir, _user, _password, _method);
+				request2.ContentLength = data.Length;
 				request2.Method = _method;
 				request2.ContentType =_contentType;
 
@@ -310,7 +319,7 @@ namespace OTTProject.Class
 
 
 		/// <summary>
-		/// For POST the method writes a fixed body string; any other method is sent with no body.
+		/// For POST the method writes jsonData as the body; any other method is sent with no body.
 		/// </summary>
 		public async Task<string> GrabResponse(string _host, string dir, string _user, string _password, string _method ="GET", string jsonData = null)
 		{
@@ -328,7 +337,7 @@ namespace OTTProject.Class
 				double cnDate = DateTime.Now.Subtract (_cnonceDate).TotalHours;
 
 				if (cnDate < 1) {
-					request.Headers [HttpRequestHeader.Authorization] = GetDigestHeader (dir, _user, _password);
+					request.Headers [HttpRequestHeader.Authorization] = GetDigestHeader (dir, _user, _password, _method);
 				}
 			}
 
@@ -337,7 +346,7 @@ namespace OTTProject.Class
 
 
 			if (_method == "POST") {
-				string data = "REQUEST_BODY_PLACEHOLDER";
+				string data = jsonData;
 
 				using (var requestStream = await request.GetRequestStreamAsync ()) {
 					using (var streamWriter = new StreamWriter (requestStream)) {
@@ -378,13 +387,13 @@ namespace OTTProject.Class
 				var request2 = WebRequest.Create (uri) as HttpWebRequest;
 				request2.ContentType = "application/json";
 				request2.Accept = "application/xml";
-				request2.Headers [HttpRequestHeader.Authorization] = GetDigestHeader (dir, _user, _password);
+				request2.Headers [HttpRequestHeader.Authorization] = GetDigestHeader (dir, _user, _password, _method);
 
 
 				request2.Method = _method;
 
 				if (_method == "POST") {
-					string data = "REQUEST_BODY_PLACEHOLDER";
+					string data = jsonData;
 
 					using (var requestStream = await request2.GetRequestStreamAsync ()) {
 						using (var streamWriter = new StreamWriter (requestStream)) {
