@@ -118,6 +118,15 @@ namespace OTTProject.Class
                         _realm = GetDigestHeaderAttribute("realm", digestAuthHeader);
                         _nonce = GetDigestHeaderAttribute("nonce", digestAuthHeader);
                         _qop = GetDigestHeaderAttribute("qop", digestAuthHeader);
+                        var qopOptions = _qop.Split(',');
+                        _qop = qopOptions[0].Trim();
+                        foreach (var q in qopOptions)
+                        {
+                            if (q.Trim() == "auth")
+                            {
+                                _qop = "auth";
+                            }
+                        }
                         _md5 = GetMD5Algorithm(digestAuthHeader);
 
                         // init the nc, cnonce, and cnonceDate for that response and create the new request
@@ -125,7 +134,7 @@ namespace OTTProject.Class
                         // The cnonce is a decimal number in [123400, 9999999).
                         _cnonce = new Random().Next(123400, 9999999).ToString();
                         _cnonceDate = DateTime.Now;
-                        // nc was reset to 0 above, so this retry sends nc=1.
+                        // nc was reset to 0 above, so this retry sends nc=00000001.
                         request = await this.CreateHttpWebRequestObject(uri, true);
                         request.CookieContainer = cookie;
 
@@ -200,7 +209,7 @@ namespace OTTProject.Class
 
         /// <summary>
         /// nc is incremented before hashing, so headers computed for one cnonce carry 1, 2, 3 and
-        /// so on. The count is written in decimal.
+        /// so on. The count is written as eight hex digits.
         /// </summary>
         private string ComputeDigestHeader(Uri uri)
         {
@@ -230,7 +239,7 @@ namespace OTTProject.Class
                     unhashedDigest = string.Format("{0}:{1}:{2}:{3}:{4}:{5}",
                                                     hash1,
                                                     _nonce,
-                                                    _nc,
+                                                    _nc.ToString("x8"),
                                                     _cnonce,
                                                     _qop,
                                                     hash2);
@@ -243,7 +252,7 @@ namespace OTTProject.Class
                                             _nonce,
                                             uri.PathAndQuery,
                                             digestResponse,
-                                            _qop, _nc, _cnonce);
+                                            _qop, _nc.ToString("x8"), _cnonce);
 
                 case Algorithm.MD5sess:
                     // For MD5-sess, HA1 also binds the nonce and cnonce:
@@ -251,9 +260,9 @@ namespace OTTProject.Class
                     hash3 = ComputeMd5Hash(string.Format(CultureInfo.InvariantCulture, "{0}:{1}:{2}", _user, _realm, _password));
                     hash1 = ComputeMd5Hash(string.Format(CultureInfo.InvariantCulture, "{0}:{1}:{2}", hash3, _nonce, _cnonce));
                     hash2 = ComputeMd5Hash(string.Format(CultureInfo.InvariantCulture, "{0}:{1}", Method, uri.PathAndQuery));
-                    unhashedDigest = string.Format(CultureInfo.InvariantCulture, "{0}:{1}:{2}:{3}:{4}", _nonce, _nc, _cnonce, _qop, hash2);
+                    unhashedDigest = string.Format(CultureInfo.InvariantCulture, "{0}:{1}:{2}:{3}:{4}", _nonce, _nc.ToString("x8"), _cnonce, _qop, hash2);
                     digestResponse = ComputeMd5Hash(string.Format(CultureInfo.InvariantCulture, "{0}:{1}", hash1, unhashedDigest));
-                    return string.Format("Digest username=\"{0}\", realm=\"{1}\", nonce=\"{2}\", uri=\"{3}\", response=\"{4}\", qop={5}, nc={6}, cnonce=\"{7}\", algorithm=MD5sess", _user, _realm, _nonce, uri.PathAndQuery, digestResponse, _qop, _nc, _cnonce);
+                    return string.Format("Digest username=\"{0}\", realm=\"{1}\", nonce=\"{2}\", uri=\"{3}\", response=\"{4}\", qop={5}, nc={6}, cnonce=\"{7}\", algorithm=MD5-sess", _user, _realm, _nonce, uri.PathAndQuery, digestResponse, _qop, _nc.ToString("x8"), _cnonce);
             }
             // Reached only for an Algorithm value outside the two cases.
             throw new Exception("Authentication digest algorithm is unsupported. Only MD5 and MD5-sess are supported.");
@@ -285,7 +294,7 @@ namespace OTTProject.Class
             {
                 // The value is lower-cased and anything after a comma is dropped, e.g.
                 // algorithm="MD5-sess,x" gives "md5-sess". Unknown names fall back to MD5. A
-                // header with no algorithm attribute throws below.
+                // header with no algorithm attribute defaults to MD5 below.
                 string value = matchHeader.Result("$1$2").ToLower().Split(new char[] { ',' })[0];
                 switch (value)
                 {
@@ -296,7 +305,7 @@ namespace OTTProject.Class
                 }
                 return Algorithm.MD5;
             }
-            throw new Exception("No algorithm could be obtained from authentication header");
+            return Algorithm.MD5;
         }
 
         private string ComputeMd5Hash(string input)
