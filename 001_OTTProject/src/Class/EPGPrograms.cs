@@ -69,15 +69,20 @@ namespace OTTProject.Class
             // The day is fixed when Start runs, and the URL carries it in dd-MM-yyyy form.
             _date = DateTime.Now;
             _curProgramID = 0;
+            var token = _cancellation.Token;
 
             req.onFail += (object sender, string result) =>
             {
+                if (token.IsCancellationRequested)
+                    return;
                 _lstPrograms.Clear();
                 onFail(this, result);
             };
 
             req.onSuccess += (object sender, string result) =>
             {
+                if (token.IsCancellationRequested)
+                    return;
                 // Replaces the list that FindCurrentProgramByIndex reads. This runs on the
                 // request's completion thread.
                 _lstPrograms = (List<ProgramItem>)Newtonsoft.Json.JsonConvert.DeserializeObject(result, typeof(List<ProgramItem>));
