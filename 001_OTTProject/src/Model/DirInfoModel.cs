@@ -47,7 +47,7 @@ namespace OTTProject.Model
 
                 // ListFiles can return null when the path can't be read, and the loop below
                 // expects an array.
-                Java.IO.File[] files = sdPath.ListFiles();
+                Java.IO.File[] files = sdPath.ListFiles() ?? new Java.IO.File[0];
 
 				FileList = new List<FileInfoModel>();
 				FileList.Clear();
