@@ -82,10 +82,10 @@ namespace OTTProject.Pages
                 button.IsEnabled = true;
 
             };
-            if (onLoginData != null)
+            binding.onLogin += (s, e) =>
             {
-                binding.onLogin += onLoginData;
-            }
+                onLoginData?.Invoke(s, e);
+            };
             this.BindingContext = binding;
         }
 
