@@ -109,6 +109,8 @@ namespace OTTProject.Pages
 		void OnMenuSelected(object sender, SelectedItemChangedEventArgs e)
 		{
 			var obj = (MasterPageList)e.SelectedItem;
+			if (obj == null)
+				return;
 			// Menu rows are matched by title text, so titles must stay unique and match the Coms
 			// constants.
 			if (obj.Title == Coms.E_STT)
@@ -211,12 +213,18 @@ namespace OTTProject.Pages
 						Application.Current.Properties.Remove(Coms.E_PUSHID);
 					}
 					await Application.Current.SavePropertiesAsync();
+					userImg.IsVisible = false;
+					userName.Text = Coms.E_MEMBER;
+					mPage.SetPage(false);
 
 					var loginPr = new LoginPage();
 					loginPr.onLogin += (s1, f) =>
 					{
 						if (f)
 						{
+							userImg.IsVisible = true;
+							userName.Text = Application.Current.Properties[Coms.E_UNAME].ToString();
+							mPage.SetPage(true);
 							Title = Coms.E_HELLO + Application.Current.Properties[Coms.E_UNAME].ToString() + Coms.E_N;
 						}
 					};
