@@ -317,6 +317,21 @@ namespace OTTProject.Droid
                     _ftpStream.Close();
                 _ftpRequest = null;
             }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                if (OnFTPError != null)
+                {
+                    ErrorFTP e = new ErrorFTP()
+                    {
+                        code = ex.HResult,
+                        msg = ex.Message
+                    };
+                    OnFTPError(this, e);
+                }
+                if (_ftpStream != null)
+                    _ftpStream.Close();
+                _ftpRequest = null;
+            }
             catch (InvalidOperationException ex)
             {
                 if (OnFTPError != null)
