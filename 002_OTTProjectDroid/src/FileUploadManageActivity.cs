@@ -324,20 +324,8 @@ namespace OTTProject.Droid
             };
             CheckBox chkSelected = convertView.FindViewById<CheckBox>(Resource.Id.chkFileSelected);
             chkSelected.Checked = lstDirInfo.FileList[position].IsSelected;
-            // GetView runs each time a row is drawn, so this adjusts countSelected per draw; the
-            // clamps keep it within 0..Count.
-            if (chkSelected.Checked)
-            {
-                countSelected++;
-                if (countSelected > Count)
-                    countSelected = Count;
-            }
-            else
-            {
-                countSelected--;
-                if (countSelected < 0)
-                    countSelected = 0;
-            }
+            // GetView runs each time a row is drawn, so countSelected is recounted from the items.
+            countSelected = lstDirInfo.FileList.Count(f => f.IsSelected);
             lblSelecteds.Text = Java.Lang.String.Format("%d items selected.", countSelected);
             chkSelected.Click += (b, e) => {
 
@@ -543,8 +531,8 @@ namespace OTTProject.Droid
         
         /// <summary>
         /// Copies a picked file into the app folder under a free name, updating the model in place
-        /// through ref so the caller's item points at the copy. position is the list count after
-        /// the item was added, so the item's own index is position - 1.
+        /// through ref so the caller's item points at the copy. The copy finds the item's row by
+        /// the item itself, so rows deleted meanwhile do not shift it.
         /// </summary>
         private bool CopyFile(ref FileInfoModel model,int position)
         {
@@ -576,6 +564,7 @@ namespace OTTProject.Droid
             model.Directory = lstDirInfo.Directory;
             model.Copying = FileInfoModel.CopyStatus.FINISH;
 
+            FileInfoModel item = model;
             (context as Activity).RunOnUiThread(async () => {
 
                 InputStream inStream = new FileInputStream(srcFile);
@@ -595,11 +584,12 @@ namespace OTTProject.Droid
                 {
                     await outStream.WriteAsync(buf, 0, len);
 
-                    var convertView1 = this.getViewByPosition(position - 1, layoutView);
+                    int itemPos = lstDirInfo.FileList.IndexOf(item);
+                    var convertView1 = itemPos < 0 ? null : this.getViewByPosition(itemPos, layoutView);
                     if (convertView1 != null)
                     {
                         TextView lblDateTime = convertView1.FindViewById<TextView>(Resource.Id.lblDateTime);
-                        lblDateTime.Text = lstDirInfo.FileList[position - 1].FileSizeAsText;
+                        lblDateTime.Text = item.FileSizeAsText;
 
                     }
                 }
@@ -609,24 +599,25 @@ namespace OTTProject.Droid
 
                 // After the copy the displayed size/duration text is stored back into the model so
                 // later GetView calls show it without recomputing.
-                var convertView = this.getViewByPosition(position - 1, layoutView);
+                int lastPos = lstDirInfo.FileList.IndexOf(item);
+                var convertView = lastPos < 0 ? null : this.getViewByPosition(lastPos, layoutView);
                 if (convertView != null)
                 {
                     TextView lblDateTime = convertView.FindViewById<TextView>(Resource.Id.lblDateTime);
-                    lstDirInfo.FileList[position - 1].FileSizeAndDuration = lblDateTime.Text;
+                    item.FileSizeAndDuration = lblDateTime.Text;
 
                     TextView lblFileName1 = convertView.FindViewById<TextView>(Resource.Id.lblFileName1);
-                    lblFileName1.Text = lstDirInfo.FileList[position - 1].FileType;
+                    lblFileName1.Text = item.FileType;
 
-                    if (lstDirInfo.FileList[position - 1].Thumbnail == null)
+                    if (item.Thumbnail == null)
                     {
-                        lstDirInfo.FileList[position - 1].Thumbnail = await ThumbnailUtils.CreateVideoThumbnailAsync(lstDirInfo.FileList[position - 1].FullFileName,
+                        item.Thumbnail = await ThumbnailUtils.CreateVideoThumbnailAsync(item.FullFileName,
                         ThumbnailKind.MicroKind);
                     }
 
                     ImageView imageView = convertView.FindViewById<ImageView>(Resource.Id.imgFileView);
-                    if (lstDirInfo.FileList[position - 1].Thumbnail != null)
-                        imageView.SetImageBitmap(lstDirInfo.FileList[position - 1].Thumbnail);
+                    if (item.Thumbnail != null)
+                        imageView.SetImageBitmap(item.Thumbnail);
 
                 }
             });
