@@ -268,15 +268,22 @@ namespace OTTProject.Droid
             // three return data. Until then, settings and streaming show the permission toast.
             RunOnUiThread(async () =>
             {
-                publishOTT = await LoadLivePublishAsync();
-                mediaFormatModel = await LoadMediaFormatAsync();
-                uploadOTT = await LoadUploadInfoAsync();
+                try
+                {
+                    publishOTT = await LoadLivePublishAsync();
+                    mediaFormatModel = await LoadMediaFormatAsync();
+                    uploadOTT = await LoadUploadInfoAsync();
 
-                if (publishOTT != null && mediaFormatModel != null && uploadOTT != null)
-                    IsSyncRemoteData = true;
+                    if (publishOTT != null && mediaFormatModel != null && uploadOTT != null)
+                        IsSyncRemoteData = true;
 
-                if (IsSyncRemoteData)
-                    SyncDataToLocal();
+                    if (IsSyncRemoteData)
+                        SyncDataToLocal();
+                }
+                catch (System.Exception)
+                {
+                    IsSyncRemoteData = false;
+                }
             });
         }
 
@@ -475,6 +482,13 @@ namespace OTTProject.Droid
             goCoderBroadcastConfig.AudioChannels = 2;
 
             goCoderBroadcastConfig.VideoBroadcaster = goCoderCameraView;
+
+            if (mMP4Writer != null)
+            {
+                goCoderBroadcastConfig.UnregisterVideoSink(mMP4Writer);
+                goCoderBroadcastConfig.UnregisterAudioSink(mMP4Writer);
+                mMP4Writer = null;
+            }
 
             if (streamingSetting.IsRecorded)
             {
