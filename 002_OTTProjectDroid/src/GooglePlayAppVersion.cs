@@ -39,7 +39,7 @@ namespace OTTProject.Droid
 
         static string getPlayStoreAppVersion(string appUrlString)
         {
-            // Only capture group 1 of this pattern is returned; the second pattern here is never
+            // Only capture group 3 of this pattern is returned; the second pattern here is never
             // used.
             string PLAY_STORE_VERSION_REGEX = "<div[^>]*?>Current Version</div><span[^>]*?>(.*?)><div[^>]*?>(.*?)><span[^>]*?>(.*?)</span>";
             string currentVersionCodeRegex = "htlgb\">([^<]*)</s";
@@ -101,7 +101,7 @@ namespace OTTProject.Droid
                 Matcher matcher = pattern.Matcher(input);
                 if (matcher.Find())
                 {
-                    return matcher.Group(1);
+                    return matcher.Group(3);
                 }
             }
             catch (PatternSyntaxException)
