@@ -54,11 +54,10 @@ namespace OTTProject.Droid.PagesRenderers
 		Handler emptyHandler = null;
 		LoopingMediaSource loopingSource;
 		/// <summary>
-		/// Static, so it is shared by every renderer instance. It is set from the first Context
-		/// that is an Activity and is never cleared here, so later renderers reuse that first
-		/// activity.
+		/// Held per renderer instance. It is set from this renderer's Context when that is an
+		/// Activity.
 		/// </summary>
-		static Activity activity;
+		Activity activity;
 		TrackSelectionView trackSelectionView;
 
 		/// <summary>
@@ -410,6 +409,7 @@ namespace OTTProject.Droid.PagesRenderers
 				_player.Release();
 				_player = null;
 				trackSelectionView = null;
+				activity?.Window.ClearFlags(WindowManagerFlags.KeepScreenOn);
 			}
 		}
 
@@ -420,7 +420,7 @@ namespace OTTProject.Droid.PagesRenderers
 
 		/// <summary>
 		/// Undoes full screen only if the full-screen flag is currently set. The keep-screen-on
-		/// flag is dropped in the same step.
+		/// flag is always dropped.
 		/// </summary>
 		private void OnBackPress(object sender)
 		{
@@ -432,8 +432,8 @@ namespace OTTProject.Droid.PagesRenderers
 				}
 
 				activity.Window.ClearFlags(WindowManagerFlags.Fullscreen);
-				activity.Window.ClearFlags(WindowManagerFlags.KeepScreenOn);
 			}
+			activity.Window.ClearFlags(WindowManagerFlags.KeepScreenOn);
 		}
 
 		private void MediaSelectorMenu(Android.Views.View anchorView)
