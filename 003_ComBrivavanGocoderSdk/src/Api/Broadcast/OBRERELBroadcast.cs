@@ -136,7 +136,7 @@ namespace Com.Brivavan.Gocoder.Sdk.Api.Broadcast
 				if (mBroadcastStatus_jfieldId == IntPtr.Zero) {
 					// This lookup uses the signature exactly as written. GetFieldID succeeds only
 					// when the string matches the field's declared type.
-					mBroadcastStatus_jfieldId = JNIEnv.GetFieldID (class_ref, "mBroadcastStatus", "Ljava/lang/Object;");
+					mBroadcastStatus_jfieldId = JNIEnv.GetFieldID (class_ref, "mBroadcastStatus", "Lcom/brivavan/gocoder/sdk/support/status/OBRERELStatus;");
 				}
 				IntPtr __ret = JNIEnv.GetObjectField (Handle, mBroadcastStatus_jfieldId);
 				// The wrapper is created as OBRERELStatus, taking ownership of the local reference
@@ -145,7 +145,7 @@ namespace Com.Brivavan.Gocoder.Sdk.Api.Broadcast
 			}
 			set {
 				if (mBroadcastStatus_jfieldId == IntPtr.Zero) {
-					mBroadcastStatus_jfieldId = JNIEnv.GetFieldID (class_ref, "mBroadcastStatus", "Ljava/lang/Object;");
+					mBroadcastStatus_jfieldId = JNIEnv.GetFieldID (class_ref, "mBroadcastStatus", "Lcom/brivavan/gocoder/sdk/support/status/OBRERELStatus;");
 				}
 				// Same local-reference rule as the config setter: create the reference, set the
 				// field, delete it in finally.
