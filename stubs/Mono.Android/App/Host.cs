@@ -274,7 +274,7 @@ namespace Android.App
         internal Intent resultData;
         Window window;
         ActionBar actionBar;
-        Android.Content.PM.ScreenOrientation requestedOrientation;
+        Android.Content.PM.ScreenOrientation requestedOrientation = Android.Content.PM.ScreenOrientation.Unspecified;
 
         public Activity() { }
         protected Activity(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
