@@ -90,6 +90,7 @@ public class AndroidAppTests
         Until(() => (renderer = Find<PlayerRenderer>(main.Window.DecorView)) != null && renderer.Element.SourceUrl != null && Playing() == renderer.Element.SourceUrl);
         Until(() => page.BindingContext == page); // the channel strip is read and the remote keys are heard
         Assert.Contains("/dblife/playlist.m3u8", Playing());
+        Assert.True(main.Window.Attributes.Flags.HasFlag(WindowManagerFlags.KeepScreenOn));
 
         void Key(Keycode key) => Ui(() => main.OnKeyDown(key, new KeyEvent(KeyEventActions.Down, key)));
         Key(Keycode.MediaPause);
@@ -112,6 +113,7 @@ public class AndroidAppTests
         Ui(() => renderer.Control.FindViewById(Resource.Id.btn_quality).PerformClick());
         Assert.Equal(dialogs, AndroidHost.Dialogs.Count);
         FormsAppTests.LeavePlayer(drawer);
+        Assert.False(main.Window.Attributes.Flags.HasFlag(WindowManagerFlags.KeepScreenOn)); // the screen may sleep again
     }
 
     [Fact]

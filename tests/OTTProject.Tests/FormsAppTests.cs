@@ -132,6 +132,7 @@ public class FormsAppTests
     public async Task TheChannelListNeedsASession()
     {
         Assert.Equal(401, (await new ApiServices(false).GetLivePlayAsync(new CookieCollection())).StatusCode);
+        Assert.False((await new ApiServices(false).GetLivePlayAsync()).isSuccessed); // no cookies at all, and the refusal is no success
     }
 
     [Fact]
@@ -150,6 +151,7 @@ public class FormsAppTests
         Ui(() => AndroidHost.Dialogs.Last(d => d.IsShowing).GetButton((int)DialogButtonType.Negative).PerformClick());
         Until(() => Top(drawer) is LoginPage);
         Assert.False((bool)Application.Current.Properties[Coms.E_ISLOGGEDIN]);
+        Assert.Equal(Coms.E_MEMBER, drawer.FindByName<Label>("userName").Text);
 
         var relogin = await new ApiServices(false).LogInAsync(new LogInModel { UserName = "viewer", Password = "viewer-pass-2" });
         Assert.True(relogin.isSuccessed);
