@@ -24,7 +24,7 @@ namespace OTTProject.Class
         #region [ AppVersion ]
         public static async Task<String> AppVersion(string packageName)
         {
-            var webRequest = (HttpWebRequest)WebRequest.Create(new Uri(hostPlayStore + packageName)); ;
+            var webRequest = (HttpWebRequest)WebRequest.Create(new Uri(hostPlayStore + packageName));
             webRequest.ContentType = "application/json; charset=utf-8";
             webRequest.Method = "GET";
 
