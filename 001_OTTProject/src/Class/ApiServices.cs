@@ -47,8 +47,7 @@ namespace OTTProject.Class
                             return string.Empty;
 
                         var matcher2 = pattern2.Matcher(contentRequest);
-                        var matcher3 = matcher2.Find();
-                        if (matcher3 == true)
+                        if (matcher2.Find() == true)
                             return matcher2.Group(1);
                         else
                             return string.Empty;
