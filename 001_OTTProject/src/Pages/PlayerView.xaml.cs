@@ -140,19 +140,19 @@ namespace OTTProject.Pages
             {
                 var result = GetHash(channel);
 
-                if (((object)result["hash"]).ToString().Length > 0)
+                if (result["hash"].ToString().Length > 0)
                 {
                     string e = string.Empty;
-                    if(! ((object)result["hash"]).ToString().Equals("")) {
-                        e = "&" + ((object)result["user"])?.ToString() + ":" + ((object)result["hash"])?.ToString();
-                        if(! ((object)result["hash2"]).ToString().Equals("")) {
-                            e += "," + ((object)result["user"])?.ToString() + ":" + ((object)result["hash2"])?.ToString();
+                    if(! result["hash"].ToString().Equals("")) {
+                        e = "&" + result["user"]?.ToString() + ":" + result["hash"]?.ToString();
+                        if(! result["hash2"].ToString().Equals("")) {
+                            e += "," + result["user"]?.ToString() + ":" + result["hash2"]?.ToString();
                         }
                     }
 
                     // Query shape: ?U=user&K=hash&user:hash, with ",user:hash2" added when hash2
                     // is not empty.
-                    link += "?U=" + ((object)result["user"])?.ToString() + "&K=" + ((object)result["hash"]).ToString() +e;
+                    link += "?U=" + result["user"]?.ToString() + "&K=" + result["hash"].ToString() +e;
                 }
             } else {
                 // The signed-in user's cookies are set aside so that the hash request uses only the
@@ -184,19 +184,19 @@ namespace OTTProject.Pages
                         // is read with ToString.
                         var result = Newtonsoft.Json.Linq.JObject.Parse(resultS.Message);
 
-                        if (((object)result["hash"]).ToString().Length > 0)
+                        if (result["hash"].ToString().Length > 0)
                         {
                             string e = string.Empty;
-                            if (!((object)result["hash"]).ToString().Equals(""))
+                            if (!result["hash"].ToString().Equals(""))
                             {
-                                e = "&" + ((object)result["user"])?.ToString() + ":" + ((object)result["hash"])?.ToString();
-                                if (!((object)result["hash2"]).ToString().Equals(""))
+                                e = "&" + result["user"]?.ToString() + ":" + result["hash"]?.ToString();
+                                if (!result["hash2"].ToString().Equals(""))
                                 {
-                                    e += "," + ((object)result["user"])?.ToString() + ":" + ((object)result["hash2"])?.ToString();
+                                    e += "," + result["user"]?.ToString() + ":" + result["hash2"]?.ToString();
                                 }
                             }
 
-                            link += "?U=" + ((object)result["user"])?.ToString() + "&K=" + ((object)result["hash"]).ToString() + e;
+                            link += "?U=" + result["user"]?.ToString() + "&K=" + result["hash"].ToString() + e;
                         }
                     }
                 }
