@@ -142,17 +142,17 @@ namespace OTTProject.Pages
 
                 if (result["hash"].ToString().Length > 0)
                 {
-                    string e = string.Empty;
+                    string userHashes = string.Empty;
                     if(! result["hash"].ToString().Equals("")) {
-                        e = "&" + result["user"]?.ToString() + ":" + result["hash"]?.ToString();
+                        userHashes = "&" + result["user"]?.ToString() + ":" + result["hash"]?.ToString();
                         if(! result["hash2"].ToString().Equals("")) {
-                            e += "," + result["user"]?.ToString() + ":" + result["hash2"]?.ToString();
+                            userHashes += "," + result["user"]?.ToString() + ":" + result["hash2"]?.ToString();
                         }
                     }
 
                     // Query shape: ?U=user&K=hash&user:hash, with ",user:hash2" added when hash2
                     // is not empty.
-                    link += "?U=" + result["user"]?.ToString() + "&K=" + result["hash"].ToString() +e;
+                    link += "?U=" + result["user"]?.ToString() + "&K=" + result["hash"].ToString() +userHashes;
                 }
             } else {
                 // The signed-in user's cookies are set aside so that the hash request uses only the
@@ -163,40 +163,40 @@ namespace OTTProject.Pages
                     Application.Current.Properties.Remove("cookies");
                 }
 
-                var serviceW = new ApiServices(true);
-                var resultW = await serviceW.LogInAsync(new LogInModel
+                var loginService = new ApiServices(true);
+                var loginResult = await loginService.LogInAsync(new LogInModel
                 {
                     UserName = DataIngest.LiveUserName,
                     Password = DataIngest.LivePassword,
                     RememberMe = false
                 });
 
-                if (resultW.isSuccessed)
+                if (loginResult.isSuccessed)
                 {
                     // Cookies are stored before GetHash, which runs on a new service instance.
-                    Application.Current.Properties["cookies"] = Newtonsoft.Json.JsonConvert.SerializeObject(resultW.Cookies);
-                    var serviceS = new ApiServices(true);
-                    var resultS = await serviceS.GetHash(channel);
+                    Application.Current.Properties["cookies"] = Newtonsoft.Json.JsonConvert.SerializeObject(loginResult.Cookies);
+                    var hashService = new ApiServices(true);
+                    var hashResult = await hashService.GetHash(channel);
 
-                    if (resultS.isSuccessed)
+                    if (hashResult.isSuccessed)
                     {
                         // The server reply must hold "hash", "user" and "hash2" keys, because each
                         // is read with ToString.
-                        var result = Newtonsoft.Json.Linq.JObject.Parse(resultS.Message);
+                        var result = Newtonsoft.Json.Linq.JObject.Parse(hashResult.Message);
 
                         if (result["hash"].ToString().Length > 0)
                         {
-                            string e = string.Empty;
+                            string userHashes = string.Empty;
                             if (!result["hash"].ToString().Equals(""))
                             {
-                                e = "&" + result["user"]?.ToString() + ":" + result["hash"]?.ToString();
+                                userHashes = "&" + result["user"]?.ToString() + ":" + result["hash"]?.ToString();
                                 if (!result["hash2"].ToString().Equals(""))
                                 {
-                                    e += "," + result["user"]?.ToString() + ":" + result["hash2"]?.ToString();
+                                    userHashes += "," + result["user"]?.ToString() + ":" + result["hash2"]?.ToString();
                                 }
                             }
 
-                            link += "?U=" + result["user"]?.ToString() + "&K=" + result["hash"].ToString() + e;
+                            link += "?U=" + result["user"]?.ToString() + "&K=" + result["hash"].ToString() + userHashes;
                         }
                     }
                 }
@@ -226,8 +226,8 @@ namespace OTTProject.Pages
 
             // Seconds since the Unix epoch in UTC; int holds values up to 2038.
             int liveenctime = sessionTime * 60 * 60;
-            TimeSpan t = (DateTime.UtcNow - new DateTime(1970, 1, 1));
-            int timestamp = (int)t.TotalSeconds;
+            TimeSpan sinceEpoch = (DateTime.UtcNow - new DateTime(1970, 1, 1));
+            int timestamp = (int)sinceEpoch.TotalSeconds;
             int timestampend = timestamp + liveenctime;
             // Signed text: application, stream, user and key, then prefix=end and prefix=start
             // when ttl > 0, or only prefix=start when ttl is 0.
