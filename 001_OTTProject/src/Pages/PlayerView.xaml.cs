@@ -226,7 +226,7 @@ namespace OTTProject.Pages
 
             // Seconds since the Unix epoch in UTC; int holds values up to 2038.
             int liveenctime = sessionTime * 60 * 60;
-            TimeSpan sinceEpoch = (DateTime.UtcNow - new DateTime(1970, 1, 1));
+            TimeSpan sinceEpoch = (DateTime.UtcNow - DateTime.UnixEpoch);
             int timestamp = (int)sinceEpoch.TotalSeconds;
             int timestampend = timestamp + liveenctime;
             // Signed text: application, stream, user and key, then prefix=end and prefix=start
