@@ -65,7 +65,7 @@ namespace OTTProject.Class
         /// <summary>
         /// Hash of the UTF-8 bytes of the text.
         /// </summary>
-        public static byte[] ComputerHash(string text, PCLCrypto.HashAlgorithm algorithm)
+        public static byte[] ComputeHash(string text, PCLCrypto.HashAlgorithm algorithm)
         {
             var hasher = PCLCrypto.WinRTCrypto.HashAlgorithmProvider.OpenAlgorithm(algorithm);
             return hasher.HashData(Encoding.UTF8.GetBytes(text));

@@ -245,19 +245,19 @@ namespace OTTProject.Pages
             string hash = string.Empty;
             if (algorithm.Contains("SHA256"))
             {
-                var enced = StringCipher.ComputerHash(oriText, PCLCrypto.HashAlgorithm.Sha256);
+                var enced = StringCipher.ComputeHash(oriText, PCLCrypto.HashAlgorithm.Sha256);
                 // Base64 with "+" turned into "-" and "/" turned into "_" so the hash can go in a
                 // URL; padding "=" is kept.
                 hash = prefix.Length > 0 && sharedSecret.Length > 0 ? Convert.ToBase64String(enced).Replace("+", "-").Replace("/", "_") : string.Empty;
             }
             else if (algorithm.Contains("SHA384"))
             {
-                var enced = StringCipher.ComputerHash(oriText, PCLCrypto.HashAlgorithm.Sha384);
+                var enced = StringCipher.ComputeHash(oriText, PCLCrypto.HashAlgorithm.Sha384);
                 hash = prefix.Length > 0 && sharedSecret.Length > 0 ? Convert.ToBase64String(enced).Replace("+", "-").Replace("/", "_") : string.Empty;
             }
             else if (algorithm.Contains("SHA512"))
             {
-                var enced = StringCipher.ComputerHash(oriText, PCLCrypto.HashAlgorithm.Sha512);
+                var enced = StringCipher.ComputeHash(oriText, PCLCrypto.HashAlgorithm.Sha512);
                 hash = prefix.Length > 0 && sharedSecret.Length > 0 ? Convert.ToBase64String(enced).Replace("+", "-").Replace("/", "_") : string.Empty;
             }
 
