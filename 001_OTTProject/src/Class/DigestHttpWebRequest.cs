@@ -33,7 +33,7 @@ namespace OTTProject.Class
         /// Set from the algorithm attribute of the last challenge; it picks the branch in
         /// ComputeDigestHeader.
         /// </summary>
-        private Algorithm _md5;
+        private Algorithm _algorithm;
 
         private string _contentType;
         private string _accept;
@@ -127,7 +127,7 @@ namespace OTTProject.Class
                                 _qop = "auth";
                             }
                         }
-                        _md5 = GetMD5Algorithm(digestAuthHeader);
+                        _algorithm = GetMD5Algorithm(digestAuthHeader);
 
                         // init the nc, cnonce, and cnonceDate for that response and create the new request
                         _nc = 0;
@@ -220,7 +220,7 @@ namespace OTTProject.Class
             string hash3;
             string digestResponse;
             string unhashedDigest;
-            switch (_md5)
+            switch (_algorithm)
             {
                 case Algorithm.MD5:
                     // HA1 = MD5(user:realm:password).
