@@ -19,7 +19,7 @@ namespace OTTProject.Class
         /// dashes, e.g. "NEWS\nSPORT" gives "News-sport". Null or empty input is returned
         /// unchanged.
         /// </summary>
-        public string LDescription { get { string subscription = Description; return (string.IsNullOrEmpty(subscription)) ? subscription : subscription.Substring(0, 1).ToUpper() + subscription.Substring(1).ToLower().Replace('\n', '-'); } }
+        public string LDescription { get { string description = Description; return (string.IsNullOrEmpty(description)) ? description : description.Substring(0, 1).ToUpper() + description.Substring(1).ToLower().Replace('\n', '-'); } }
         public int ServiceID { get; set; }
         public string StartTime { get; set; }
         /// <summary>
