@@ -209,9 +209,7 @@ namespace OTTProject.Class
 		/// </summary>
 		public async Task<string> GrabResponse(string _host, string dir, string _user, string _password, LogInModel user, string _method, string _contentType)
 		{
-			string result = _host + dir;
-
-			var uri = new Uri(result);
+			var uri = new Uri(_host + dir);
 
 			var c = new List<KeyValuePair<string, string>> {
 				new KeyValuePair<string, string> ("username", user.UserName),
@@ -313,7 +311,6 @@ namespace OTTProject.Class
 
 			memStream.Position = 0;
 
-			var sr2 = new StreamReader(memStream);
 			return memStream.ToArray();
 		}
 
@@ -346,13 +343,11 @@ namespace OTTProject.Class
 
 
 			if (_method == "POST") {
-				string data = jsonData;
-
 				using (var requestStream = await request.GetRequestStreamAsync ()) {
 					using (var streamWriter = new StreamWriter (requestStream)) {
 						// Disposing the writer closes the request stream, which finishes the body
 						// before the response is read.
-						streamWriter.Write (data);
+						streamWriter.Write (jsonData);
 					}
 				}
 			}
@@ -393,11 +388,9 @@ namespace OTTProject.Class
 				request2.Method = _method;
 
 				if (_method == "POST") {
-					string data = jsonData;
-
 					using (var requestStream = await request2.GetRequestStreamAsync ()) {
 						using (var streamWriter = new StreamWriter (requestStream)) {
-							streamWriter.Write (data);
+							streamWriter.Write (jsonData);
 						}
 					}
 				}
