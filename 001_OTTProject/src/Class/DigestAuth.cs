@@ -141,9 +141,9 @@ namespace OTTProject.Class
 			// A cached challenge is reused for up to one hour after its cnonce was made; after
 			// that the request goes out without credentials.
 			if (!string.IsNullOrEmpty (_cnonce)) {
-				double cnDate = DateTime.Now.Subtract (_cnonceDate).TotalHours;
+				double cnonceAgeHours = DateTime.Now.Subtract (_cnonceDate).TotalHours;
 
-				if (cnDate < 1) {
+				if (cnonceAgeHours < 1) {
 					request.Headers [HttpRequestHeader.Authorization] = GetDigestHeader (dir, _user, _password);
 				}
 			}
@@ -211,22 +211,22 @@ namespace OTTProject.Class
 		{
 			var uri = new Uri(_host + dir);
 
-			var c = new List<KeyValuePair<string, string>> {
+			var formFields = new List<KeyValuePair<string, string>> {
 				new KeyValuePair<string, string> ("username", user.UserName),
 				new KeyValuePair<string, string> ("password", user.Password),
 				new KeyValuePair<string, string> ("grant_type", "password")
 			};
 
-			var content = await  new FormUrlEncodedContent (c).ReadAsStringAsync ();
+			var content = await  new FormUrlEncodedContent (formFields).ReadAsStringAsync ();
 
 			var data = Encoding.UTF8.GetBytes (content);
 
 			var request = (HttpWebRequest)WebRequest.Create (uri);
 
 			if (!string.IsNullOrEmpty (_cnonce)) {
-				double cnDate = DateTime.Now.Subtract (_cnonceDate).TotalHours;
+				double cnonceAgeHours = DateTime.Now.Subtract (_cnonceDate).TotalHours;
 
-				if (cnDate < 1) {
+				if (cnonceAgeHours < 1) {
 					request.Headers [HttpRequestHeader.Authorization] = GetDigestHeader (dir, _user, _password, _method);
 				}
 			}
@@ -331,9 +331,9 @@ namespace OTTProject.Class
 			request.Method = _method;
 
 			if (!string.IsNullOrEmpty (_cnonce)) {
-				double cnDate = DateTime.Now.Subtract (_cnonceDate).TotalHours;
+				double cnonceAgeHours = DateTime.Now.Subtract (_cnonceDate).TotalHours;
 
-				if (cnDate < 1) {
+				if (cnonceAgeHours < 1) {
 					request.Headers [HttpRequestHeader.Authorization] = GetDigestHeader (dir, _user, _password, _method);
 				}
 			}
