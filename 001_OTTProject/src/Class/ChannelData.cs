@@ -267,7 +267,7 @@ namespace OTTProject.Class
                         CommandParameter = GetChannelLinkByItem(ch)
                     });
 
-                    var f = new Frame
+                    var frame = new Frame
                     {
                         OutlineColor = Color.Gray,
                         Content = img,
@@ -276,7 +276,7 @@ namespace OTTProject.Class
                         Margin = new Thickness(2, 2, 2, 2)
                     };
 
-                    grid.Children.Add(f, nColumnIndex, nRowIndex);
+                    grid.Children.Add(frame, nColumnIndex, nRowIndex);
 
                     // Logos fill left to right. After the fourth column the next one wraps to a
                     // new auto-height row.
