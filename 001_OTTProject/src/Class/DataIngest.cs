@@ -97,8 +97,8 @@ namespace OTTProject.Class
         public static async void SaveLiveDataToLocal(List<LiveOTTSub> livePlay)
         {
             // create backup json file locally, incase of connectivity issue / server issue later
-            var sJsonTest = JsonConvert.SerializeObject(livePlay);
-            byte[] encData = StringCipher.EncryptAes(sJsonTest);
+            var liveJson = JsonConvert.SerializeObject(livePlay);
+            byte[] encData = StringCipher.EncryptAes(liveJson);
 
             // ReplaceExisting keeps exactly one backup file, always the latest list passed in.
             var file = await FileSystem.Current.LocalStorage.CreateFileAsync(
