@@ -173,7 +173,7 @@ namespace OTTProject.Droid
                 // MiB. For example, a 2 GB file gives 2,000,000 bytes per chunk, a 100 MB file
                 // gives 100,000 bytes, which is raised to 512,000, and a 10 GB file gives
                 // 10,000,000 bytes, which is capped at 5,242,880.
-                int bufferChunksize = (int)Math.Min(5 * 1024 * 1024, Math.Max(512 * 1000, localFileStream.Length / 1000));
+                int bufferChunksize = (int)Math.Min(maxBufferSize, Math.Max(minBufferSize, localFileStream.Length / 1000));
                 byte[] byteBuffer = new byte[bufferChunksize];
                 int bytesSent = localFileStream.Read(byteBuffer, 0, bufferChunksize);
 
