@@ -522,7 +522,7 @@ namespace OTTProject.Droid
             base.OnResume();
             // Runtime permission checks apply only from API 23. Below that, permissions granted at
             // install are assumed.
-            if ((int)Build.VERSION.SdkInt >= 23)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.M)
             {
                 // If this check fails, the request dialog is shown and the preview is not started
                 // on this resume.

@@ -92,7 +92,7 @@ namespace OTTProject.Droid
         {
             int numCameras = 0;
 
-            if ((int)Build.VERSION.SdkInt >= 21)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.Lollipop)
             {
                 try
                 {
