@@ -228,9 +228,9 @@ namespace OTTProject.Droid
 
             btnCameraFlash.Click += (b, e) =>
             {
-                // The torch is toggled only when the camera reports capability 1. Otherwise the
-                // tap does nothing.
-                if (goCoderCameraView.Camera.HasCapability(1))
+                // The torch is toggled only when the camera reports the Torch capability. Otherwise
+                // the tap does nothing.
+                if (goCoderCameraView.Camera.HasCapability(OBRERELCamera.Torch))
                     goCoderCameraView.Camera.TorchOn = !goCoderCameraView.Camera.TorchOn;
             };
 
@@ -464,7 +464,7 @@ namespace OTTProject.Droid
 
             goCoderBroadcastConfig.HostAddress = serverInfo[0];
             // With no port in the URL, 1935 is used. A non-numeric port makes ParseInt throw.
-            goCoderBroadcastConfig.PortNumber = serverInfo.Length > 1 ? Integer.ParseInt(serverInfo[1]) : 1935;
+            goCoderBroadcastConfig.PortNumber = serverInfo.Length > 1 ? Integer.ParseInt(serverInfo[1]) : OBRERELStreamConfig.DefaultPort;
             goCoderBroadcastConfig.ApplicationName = hostList[1];
             // The stream name is the third URL segment if present. Otherwise it is the user name,
             // or "test" when that is empty.
@@ -479,7 +479,7 @@ namespace OTTProject.Droid
             // A key frame is inserted every 30 frames. At 30 fps that is one per second.
             goCoderBroadcastConfig.VideoKeyFrameInterval = 30;
             goCoderBroadcastConfig.AudioBitRate = mediaFormat.AudioBitrate;
-            goCoderBroadcastConfig.AudioChannels = 2;
+            goCoderBroadcastConfig.AudioChannels = OBRERELMediaConfig.AudioChannelsStereo;
 
             goCoderBroadcastConfig.VideoBroadcaster = goCoderCameraView;
 
