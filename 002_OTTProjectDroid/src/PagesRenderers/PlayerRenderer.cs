@@ -575,7 +575,7 @@ namespace OTTProject.Droid.PagesRenderers
 		{
 			switch (p0.Type)
 			{
-				case 0:
+				case ExoPlaybackException.TypeSource:
 					{
 						if (!activity.IsFinishing)
 						{
@@ -583,7 +583,7 @@ namespace OTTProject.Droid.PagesRenderers
 						}
 					}
 					break;
-				case 1:
+				case ExoPlaybackException.TypeRenderer:
 					{
 						if (!activity.IsFinishing)
 						{
@@ -591,7 +591,7 @@ namespace OTTProject.Droid.PagesRenderers
 						}
 					}
 					break;
-				case 2:
+				case ExoPlaybackException.TypeUnexpected:
 					{
 						if (!activity.IsFinishing)
 						{
