@@ -448,7 +448,7 @@ namespace OTTProject.Droid
                 _ftpRequest.UseBinary = true;
                 _ftpRequest.Method = WebRequestMethods.Ftp.GetDateTimestamp;
 
-                response = (FtpWebResponse)_ftpRequest.GetResponse();
+                response = _ftpRequest.GetResponse();
 
             }
             catch (WebException)

@@ -741,7 +741,7 @@ namespace OTTProject.Droid
             var view = ((LayoutInflater)this.GetSystemService(LayoutInflaterService)).Inflate(Resource.Layout.dialog_setting, null);
             ((EditText)view.FindViewById(Resource.Id.edtRemoteService)).Enabled = true;
             builder.SetView(view);
-            Dialog dialog = (Dialog)builder.Create();
+            Dialog dialog = builder.Create();
             dialog.Show();
             dialog.Window.SetLayout(1000, LinearLayout.LayoutParams.WrapContent);
             dialog.Window.SetBackgroundDrawableResource(Android.Resource.Color.Transparent);
@@ -849,7 +849,7 @@ namespace OTTProject.Droid
             LayoutInflater layoutInflater = (LayoutInflater)GetSystemService(LayoutInflaterService);
             View popupView = layoutInflater.Inflate(Resource.Layout.dialog_upload, null);
 
-            List<UploadInfoSub> upload = (List<UploadInfoSub>)uploadOTT;
+            List<UploadInfoSub> upload = uploadOTT;
 
             EditText edtSubDir = (EditText)popupView.FindViewById(Resource.Id.edtSubDir);
             edtSubDir.Text = model.DirectoryPath;
@@ -1243,7 +1243,7 @@ namespace OTTProject.Droid
             string packageName = context.PackageName;
             PackageManager packageManager = context.PackageManager;
             string appName = context.ApplicationInfo.LoadLabel(packageManager);
-            PackageInfo pkgInfo = packageManager.GetPackageInfo(packageName, (PackageInfoFlags)0);
+            PackageInfo pkgInfo = packageManager.GetPackageInfo(packageName, 0);
             btnVersion.Text = "About " + appName + " (Ver: " + pkgInfo.VersionName + ")";
 
             popupWindow.ShowAtLocation(FindViewById(Android.Resource.Id.Content), GravityFlags.Center, 0, 0);

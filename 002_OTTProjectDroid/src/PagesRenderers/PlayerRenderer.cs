@@ -96,7 +96,7 @@ namespace OTTProject.Droid.PagesRenderers
 				}
 				// CurrentMappedTrackInfo stays null until the selector has mapped tracks for a
 				// prepared source, so pressing the key before playback starts does nothing.
-				MappingTrackSelector.MappedTrackInfo mappedTrackInfo = ((MappingTrackSelector)trackSelector).CurrentMappedTrackInfo;
+				MappingTrackSelector.MappedTrackInfo mappedTrackInfo = trackSelector.CurrentMappedTrackInfo;
 				if (mappedTrackInfo == null || mappedTrackInfo.Length == 0)
 				{
 					return;
@@ -129,7 +129,7 @@ namespace OTTProject.Droid.PagesRenderers
 				{
 					return;
 				}
-				MappingTrackSelector.MappedTrackInfo mappedTrackInfo = ((MappingTrackSelector)trackSelector).CurrentMappedTrackInfo;
+				MappingTrackSelector.MappedTrackInfo mappedTrackInfo = trackSelector.CurrentMappedTrackInfo;
 				if (mappedTrackInfo == null || mappedTrackInfo.Length == 0)
 				{
 					return;
@@ -454,7 +454,7 @@ namespace OTTProject.Droid.PagesRenderers
 							{
 								return;
 							}
-							MappingTrackSelector.MappedTrackInfo mappedTrackInfo = ((MappingTrackSelector)trackSelector).CurrentMappedTrackInfo;
+							MappingTrackSelector.MappedTrackInfo mappedTrackInfo = trackSelector.CurrentMappedTrackInfo;
 							if (mappedTrackInfo == null || mappedTrackInfo.Length == 0)
 							{
 								return;
@@ -483,7 +483,7 @@ namespace OTTProject.Droid.PagesRenderers
 							{
 								return;
 							}
-							MappingTrackSelector.MappedTrackInfo mappedTrackInfo = ((MappingTrackSelector)trackSelector).CurrentMappedTrackInfo;
+							MappingTrackSelector.MappedTrackInfo mappedTrackInfo = trackSelector.CurrentMappedTrackInfo;
 							if (mappedTrackInfo == null || mappedTrackInfo.Length == 0)
 							{
 								return;
@@ -519,7 +519,7 @@ namespace OTTProject.Droid.PagesRenderers
 			{
 				return;
 			}
-			MappingTrackSelector.MappedTrackInfo mappedTrackInfo = ((MappingTrackSelector)trackSelector).CurrentMappedTrackInfo;
+			MappingTrackSelector.MappedTrackInfo mappedTrackInfo = trackSelector.CurrentMappedTrackInfo;
 			if (mappedTrackInfo == null || mappedTrackInfo.Length == 0)
 			{
 				return;
@@ -663,7 +663,7 @@ namespace OTTProject.Droid.PagesRenderers
 						{
 							return;
 						}
-						MappingTrackSelector.MappedTrackInfo mappedTrackInfo = ((MappingTrackSelector)trackSelector).CurrentMappedTrackInfo;
+						MappingTrackSelector.MappedTrackInfo mappedTrackInfo = trackSelector.CurrentMappedTrackInfo;
 						if (mappedTrackInfo == null || mappedTrackInfo.Length == 0)
 						{
 							return;
@@ -692,7 +692,7 @@ namespace OTTProject.Droid.PagesRenderers
 						{
 							return;
 						}
-						MappingTrackSelector.MappedTrackInfo mappedTrackInfo = ((MappingTrackSelector)trackSelector).CurrentMappedTrackInfo;
+						MappingTrackSelector.MappedTrackInfo mappedTrackInfo = trackSelector.CurrentMappedTrackInfo;
 						if (mappedTrackInfo == null || mappedTrackInfo.Length == 0)
 						{
 							return;
