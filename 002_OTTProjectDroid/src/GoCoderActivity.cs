@@ -645,7 +645,7 @@ namespace OTTProject.Droid
                         if (!IsSyncRemoteData)
                         {
                             SettingModel setting = null;
-                            bool ret = SharedPreferences.GetObjectModelConfig(this, Resources.GetString(Resource.String.KEY_SETTING_CONFIG), ref setting);
+                            SharedPreferences.GetObjectModelConfig(this, Resources.GetString(Resource.String.KEY_SETTING_CONFIG), ref setting);
                             DialogSetting_Show(setting);
                         }
                         else

@@ -290,11 +290,10 @@ namespace OTTProject.Droid.PagesRenderers
 				if (activity.Resources.Configuration.Orientation == Android.Content.Res.Orientation.Landscape)
 					_playerView.SystemUiVisibility = (StatusBarVisibility)(SystemUiFlags.HideNavigation | SystemUiFlags.Fullscreen | SystemUiFlags.LayoutStable | SystemUiFlags.ImmersiveSticky | SystemUiFlags.LayoutHideNavigation);
 			};
-			Android.Views.View playerControlView = _playerView;
 			// These buttons exist only if the controller layout defines those ids, so each one may
 			// be null.
-			ImageView btnAudio = playerControlView.FindViewById(Resource.Id.btn_audio) as ImageView;
-			ImageView btnQuality = playerControlView.FindViewById(Resource.Id.btn_quality) as ImageView;
+			ImageView btnAudio = _playerView.FindViewById(Resource.Id.btn_audio) as ImageView;
+			ImageView btnQuality = _playerView.FindViewById(Resource.Id.btn_quality) as ImageView;
 
 			if (btnAudio != null)
 			{
