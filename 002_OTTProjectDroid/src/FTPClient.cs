@@ -191,12 +191,12 @@ namespace OTTProject.Droid
                     {
                         // UptimeMillis is a monotonic clock, so wall-clock changes do not distort
                         // the per-chunk duration.
-                        var test = SystemClock.UptimeMillis();
+                        var writeStart = SystemClock.UptimeMillis();
 
                         if (_ftpStream.CanWrite)
                             await _ftpStream.WriteAsync(byteBuffer, 0, bytesSent, cts.Token);
 
-                        var ts = SystemClock.UptimeMillis() - test;
+                        var ts = SystemClock.UptimeMillis() - writeStart;
                         // Bandwidth is in bytes per second, measured for this one write. For
                         // example, 512,000 bytes written in 250 ms gives 2,048,000. A write that
                         // takes zero whole milliseconds reports 0 rather than dividing by zero.
