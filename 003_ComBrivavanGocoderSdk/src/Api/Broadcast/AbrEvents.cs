@@ -31,7 +31,7 @@ namespace Com.Brivavan.Gocoder.Sdk.Api.Broadcast {
     /// Raises SceneDidChange with empty args; handlers get no scene name and must query the
     /// broadcast.
     /// </summary>
-    internal void OnScenChanged() 
+    internal void OnSceneDidChange() 
     {
       if (SceneDidChange != null) {
         SceneDidChange(this, new System.EventArgs());
