@@ -414,8 +414,7 @@ public sealed class StreamPublisher : global::Java.Lang.Object, global::Com.Briv
 		// The config is passed as its Java peer; a null config is passed on as a Java null.
 		args [0] = new JValue ((IJavaObject) broadcastConfig);
 		// The status object comes back as a new local reference that the wrapper takes over.
-		global::Com.Brivavan.Gocoder.Sdk.Support.Status.OBRERELStatus result = global::Java.Lang.Object.GetObject<global::Com.Brivavan.Gocoder.Sdk.Support.Status.OBRERELStatus> (JNIEnv.CallObjectMethod (Handle, id_prepareForBroadcast_Lcom_brivavan_gocoder_sdk_api_broadcast_OBRERELBroadcastConfig_, args), JniHandleOwnership.TransferLocalRef);
-		return result;
+		return global::Java.Lang.Object.GetObject<global::Com.Brivavan.Gocoder.Sdk.Support.Status.OBRERELStatus> (JNIEnv.CallObjectMethod (Handle, id_prepareForBroadcast_Lcom_brivavan_gocoder_sdk_api_broadcast_OBRERELBroadcastConfig_, args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	[global::Android.Runtime.Register ("registerDataEventListener", "(Ljava/lang/String;Lcom/brivavan/gocoder/sdk/api/data/OBRERELDataEvent$EventListener;)V", "")]
