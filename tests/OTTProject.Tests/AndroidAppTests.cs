@@ -46,7 +46,7 @@ public class AndroidAppTests
         return AndroidHost.StartedActivities.OfType<MainActivity>().Last();
     }
 
-    // Job 1: the launcher signs in the live account, saves the channel backup and opens MainActivity with the Forms app.
+    // The launcher signs in the live account, saves the channel backup and opens MainActivity with the Forms app.
     [Fact]
     public void LaunchSavesTheChannelsAndOpensMainActivity()
     {
@@ -75,7 +75,7 @@ public class AndroidAppTests
         Assert.Equal(mains, AndroidHost.StartedActivities.OfType<MainActivity>().Count());
     }
 
-    // Job 8: PlayerView's URL reaches the ExoPlayer renderer; remote keys play, pause and stop it.
+    // PlayerView's URL reaches the ExoPlayer renderer; remote keys play, pause and stop it.
     [Fact]
     public void ThePlayerRendererPlaysPlayerViewsUrlAndAnswersRemoteKeys()
     {
@@ -130,7 +130,7 @@ public class AndroidAppTests
         Assert.Equal(new[] { 1 }, selector.GetSelectionOverride(0, groups).Tracks);
     }
 
-    // Job 10: the upload screen lists the recordings, selects all, deletes the selected and uploads one by FTP.
+    // The upload screen lists the recordings, selects all, deletes the selected and uploads one by FTP.
     [Fact]
     public void TheUploadScreenListsSelectsDeletesAndUploadsARecording()
     {

@@ -8,7 +8,7 @@ using Xunit;
 [Collection("Android host")]
 public class BroadcastTests
 {
-    // Job 9: started from the app with a user and a licence key, the screen shows the SDK's refusal and goes no further.
+    // Started from the app with a user and a licence key, the screen shows the SDK's refusal and goes no further.
     [Fact]
     public void GoCoderActivityShowsTheLicenceRefusalAndStops()
     {
