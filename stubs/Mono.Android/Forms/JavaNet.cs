@@ -13,7 +13,7 @@ namespace Java.Net
 
         public static Java.Util.IEnumeration NetworkInterfaces =>
             new Java.Util.ListEnumeration(System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces()
-                .Select(n => (object)new NetworkInterface(n)).ToList());
+                .Select(n => new NetworkInterface(n)).ToList<Java.Lang.Object>());
 
         public string Name => nic.Name;
 
@@ -67,14 +67,14 @@ namespace Java.Util
 
     internal sealed class ListEnumeration : Java.Lang.Object, IEnumeration
     {
-        readonly System.Collections.Generic.List<object> items;
+        readonly System.Collections.Generic.List<Java.Lang.Object> items;
         int next;
 
-        internal ListEnumeration(System.Collections.Generic.List<object> items) { this.items = items; }
+        internal ListEnumeration(System.Collections.Generic.List<Java.Lang.Object> items) { this.items = items; }
 
         public bool HasMoreElements => next < items.Count;
 
-        public Java.Lang.Object NextElement() => (Java.Lang.Object)items[next++];
+        public Java.Lang.Object NextElement() => items[next++];
     }
 
     public partial class Collections : Java.Lang.Object
