@@ -228,7 +228,7 @@ namespace Xamarin.Forms.Platform.Android
         {
             if (!renderers.TryGetValue(page, out var list))
                 renderers[page] = list = new List<IVisualElementRenderer>();
-            var stack = new Stack<Element>(((IElementController)page).LogicalChildren);
+            var stack = new Stack<Element>(page.LogicalChildren);
             while (stack.Count > 0)
             {
                 var element = stack.Pop();
@@ -246,7 +246,7 @@ namespace Xamarin.Forms.Platform.Android
                         RootView.AddView(renderer.View);
                     }
                 }
-                foreach (var child in ((IElementController)element).LogicalChildren)
+                foreach (var child in element.LogicalChildren)
                     stack.Push(child);
             }
         }

@@ -29,7 +29,7 @@ public class AndroidAppTests
 
     static void Until(Func<bool> condition) => Assert.True(AndroidHost.WaitFor(condition), "timed out");
     static void Ui(Action action) => AndroidHost.RunOnMainThread(action);
-    static T Find<T>(View v) where T : View => v as T ?? (v as ViewGroup is ViewGroup g
+    static T Find<T>(View v) where T : View => v as T ?? (v is ViewGroup g
         ? Enumerable.Range(0, g.ChildCount).Select(i => Find<T>(g.GetChildAt(i))).FirstOrDefault(f => f != null) : null);
 
     // The saved channel backup, read off the main thread (conditions of Until run on it).

@@ -36,7 +36,7 @@ public class FormsAppTests
     static void Until(Func<bool> condition) => Assert.True(AndroidHost.WaitFor(condition), "timed out");
     static void Ui(Action action) => AndroidHost.RunOnMainThread(action);
     static Page Top(Page root) => root.Navigation.ModalStack.LastOrDefault() ?? root;
-    static List<T> All<T>(Element e) => ((IElementController)e).LogicalChildren
+    static List<T> All<T>(Element e) => e.LogicalChildren
         .SelectMany(c => (c is T t ? new[] { t } : new T[0]).Concat(All<T>(c))).ToList();
     static void Tap(View v) => Ui(() => ((TapGestureRecognizer)v.GestureRecognizers[0]).SendTapped(v));
 
