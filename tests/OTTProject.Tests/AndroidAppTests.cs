@@ -140,7 +140,7 @@ public class AndroidAppTests
         Directory.CreateDirectory(folder);
         foreach (var name in new[] { "a.mp4", "b.mp4", "c.mp4", "notes.txt" })
             File.WriteAllBytes(Path.Combine(folder, name), Enumerable.Range(0, 700_000).Select(i => (byte)i).ToArray());
-        Assert.Equal(21, OTTServer.StandIn.StartFtp(ftp));
+        Assert.Equal(OTTServer.FtpHost.DefaultPort, OTTServer.StandIn.StartFtp(ftp));
         SharedPreferences.SaveObjectModelConfig(Application.Context, "UploadConfig", new UploadModel
             { ftpLink = "127.0.0.1", ftpUser = "ott-upload", ftpPassword = "upload-pass", DirectoryPath = "recordings", IsOverwrite = true });
 
