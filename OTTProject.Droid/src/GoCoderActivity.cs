@@ -407,6 +407,16 @@ namespace OTTProject.Droid
             return null;
         }
 
+        private void UnregisterMP4Writer()
+        {
+            if (mMP4Writer != null)
+            {
+                goCoderBroadcastConfig.UnregisterVideoSink(mMP4Writer);
+                goCoderBroadcastConfig.UnregisterAudioSink(mMP4Writer);
+                mMP4Writer = null;
+            }
+        }
+
         private void ShowAlert(Context context, string Message)
         {
             if (!IsFinishing)
@@ -483,12 +493,9 @@ namespace OTTProject.Droid
 
             goCoderBroadcastConfig.VideoBroadcaster = goCoderCameraView;
 
-            if (mMP4Writer != null)
-            {
-                goCoderBroadcastConfig.UnregisterVideoSink(mMP4Writer);
-                goCoderBroadcastConfig.UnregisterAudioSink(mMP4Writer);
-                mMP4Writer = null;
-            }
+            // A writer left from a broadcast that ended without the stop button (pause, SDK error)
+            // is unregistered before a new one is made.
+            UnregisterMP4Writer();
 
             if (streamingSetting.IsRecorded)
             {
@@ -1290,12 +1297,7 @@ namespace OTTProject.Droid
 
                 // The writer is unregistered before ending the broadcast and then dropped. The
                 // next start creates a new file through InitialGoCoder.
-                if (mMP4Writer != null)
-                {
-                    goCoderBroadcastConfig.UnregisterVideoSink(mMP4Writer);
-                    goCoderBroadcastConfig.UnregisterAudioSink(mMP4Writer);
-                    mMP4Writer = null;
-                }
+                UnregisterMP4Writer();
 
                 goCoderBroadcaster.EndBroadcast(this);
             }
