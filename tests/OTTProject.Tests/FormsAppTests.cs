@@ -214,6 +214,9 @@ public class FormsAppTests
         Assert.Matches(@"^http://[\w.:-]+/hls/live/bbc/playlist\.m3u8\?U=ottsecure&K=[\w=-]+", video.SourceUrl);
         LeavePlayer(drawer);
 
+        // Balancing works on a copy: the listed channel keeps its address for the next time it is played.
+        Assert.Equal("http://media.example:8080/hls/live/dblife", ((List<LiveOTTSub>)list.ItemsSource)[0].url);
+
         // The service's hash came with the live sign-in; the stored session is the viewer's again.
         var api = new ApiServices(true);
         Assert.True(Task.Run(() => api.ChangePasswordAsync("viewer-pass", "viewer-pass-3", "viewer-pass-3")).Result.isSuccessed);

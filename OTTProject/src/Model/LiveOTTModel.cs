@@ -13,7 +13,7 @@ namespace OTTProject.Model
         [JsonProperty("live_id")]
         public int LiveID;
         /// <summary>
-        /// Base stream address; the player page rewrites it in place after load balancing.
+        /// Base stream address; the player page balances a copy of the channel and keeps this one.
         /// </summary>
         [JsonProperty("url")]
         public string url { get; set; }
@@ -120,6 +120,14 @@ namespace OTTProject.Model
         public LiveOTTSub()
         {
 
+        }
+
+        /// <summary>
+        /// A shallow copy, for changes that must not reach the listed channel.
+        /// </summary>
+        public LiveOTTSub Clone()
+        {
+            return (LiveOTTSub)MemberwiseClone();
         }
     }
 

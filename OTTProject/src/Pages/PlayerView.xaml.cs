@@ -53,13 +53,12 @@ namespace OTTProject.Pages
         }
 
         /// <summary>
-        /// Returns the same channel object with its address fields overwritten, or null when the
-        /// load-balance request fails.
+        /// Returns a copy of the channel with its address fields set from the balancing, the channel
+        /// itself when its path is too short to balance, or null when the load-balance request fails.
         /// </summary>
         async Task<LiveOTTSub> GetLoadBalanceUrl(LiveOTTSub channel) {
             string link = channel.url;
-            // A link that already ends in the playlist name (as an earlier visit's balancing left it)
-            // is balanced as it stands.
+            // A link that already ends in the playlist name is balanced as it stands.
             if (!link.EndsWith("/") && !link.EndsWith(".m3u8"))
             {
                 if (link.EndsWith("/"))
@@ -104,9 +103,9 @@ namespace OTTProject.Pages
                 }
 
                 var result = JsonConvert.DeserializeObject<LoadBalanceResult>(new StreamReader(response.GetResponseStream()).ReadToEnd());
-                // This is not a copy: the caller's channel, including the entry in the strip list,
-                // is changed too.
-                LiveOTTSub newChannel = channel;
+                // A copy, so the caller's channel, and the entry in the strip list, keep their
+                // listed address for the next time they are played.
+                LiveOTTSub newChannel = channel.Clone();
                 newChannel.url = result.LoadbalanceScheme + "://" + result.LoadbalanceHost + result.LoadbalanceAssetPath + "/" + secondLink;
                 // Only the host part before any ":port" is kept for the server address.
                 newChannel.ServerAddress = result.LoadbalanceHost.Split(':')[0];
