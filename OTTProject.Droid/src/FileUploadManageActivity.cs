@@ -398,6 +398,12 @@ namespace OTTProject.Droid
                 }
 
 
+                if (lstDirInfo.FileList[position].Copying == FileInfoModel.CopyStatus.COPYING)
+                {
+                    Toast.MakeText(context, "File is copying.", ToastLength.Long).Show();
+                    return;
+                }
+
                 if(uploadSetting.ftpLink == null || uploadSetting.ftpLink == string.Empty) {
                     Toast.MakeText(context, "You must setup remote ftp server", ToastLength.Long).Show();
                     return;
@@ -557,12 +563,12 @@ namespace OTTProject.Droid
 				dstFile = new File(filePath);
 				index++;
             }
-            // The model is switched to the destination and marked done before the bytes are
-            // copied; the copy itself runs later on the UI thread, so FullFileName can point at a
-            // partly written file.
+            // The model is switched to the destination before the bytes are copied, and marked done
+            // only once they are; the copy itself runs later on the UI thread, so until then
+            // FullFileName points at a partly written file.
             model.FileName = dstFile.Name;
             model.Directory = lstDirInfo.Directory;
-            model.Copying = FileInfoModel.CopyStatus.FINISH;
+            model.Copying = FileInfoModel.CopyStatus.COPYING;
 
             FileInfoModel item = model;
             (context as Activity).RunOnUiThread(async () => {
@@ -596,6 +602,7 @@ namespace OTTProject.Droid
 
                 inStream.Close();
                 outStream.Close();
+                item.Copying = FileInfoModel.CopyStatus.FINISH;
 
                 // After the copy the displayed size/duration text is stored back into the model so
                 // later GetView calls show it without recomputing.

@@ -162,5 +162,22 @@ public class AndroidAppTests
         Until(() => row.FindViewById<TextView>(Resource.Id.textView1).Text == "Success upload.");
         Assert.Equal(1000, row.FindViewById<ProgressBar>(Resource.Id.progressUpload).Progress);
         Assert.Equal(File.ReadAllBytes(Path.Combine(folder, "a.mp4")), File.ReadAllBytes(Path.Combine(ftp, "recordings", "a.mp4")));
+
+        // A picked file is not uploaded while it is still being copied in; once copied it uploads whole.
+        string picked = Path.Combine(AndroidHost.DataDir, "d.mp4");
+        File.Copy(Path.Combine(folder, "a.mp4"), picked, true);
+        var item = new FileInfoModel(picked);
+        Ui(() =>
+        {
+            ((FileUploadManageAdapter)list.Adapter).AddItem(item);
+            list.GetChildAt(1).FindViewById<ImageButton>(Resource.Id.btnUpload).PerformClick();
+        });
+        Assert.Equal("File is copying.", AndroidHost.Toasts.Last());
+        Until(() => item.Copying == FileInfoModel.CopyStatus.FINISH);
+        row = list.GetChildAt(1);
+        Ui(() => row.FindViewById<ImageButton>(Resource.Id.btnUpload).PerformClick());
+        Until(() => row.FindViewById<TextView>(Resource.Id.textView1).Text == "Success upload.");
+        Assert.Equal(File.ReadAllBytes(picked), File.ReadAllBytes(Path.Combine(ftp, "recordings", "d.mp4")));
+
     }
 }
