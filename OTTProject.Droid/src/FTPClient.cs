@@ -75,8 +75,9 @@ namespace OTTProject.Droid
         }
 
         /// <summary>
-        /// Errors are only written to the console, and the method returns normally. On failure a
-        /// partial or empty local file can remain, since the file is created before the copy.
+        /// Errors are written to the console and reported through OnFTPError, and the method returns
+        /// normally. On failure a partial or empty local file can remain, since the file is created
+        /// before the copy.
         /// </summary>
         public void Download(string remoteFile, string localFile)
         {
@@ -105,14 +106,24 @@ namespace OTTProject.Droid
                         bytesSent = _ftpStream.Read(byteBuffer, 0, maxBufferSize);
                     }
                 }
-                catch (Exception ex) { Console.WriteLine(ex.ToString()); }
+                catch (Exception ex)
+                {
+                    Console.WriteLine(ex.ToString());
+                    if (OnFTPError != null)
+                        OnFTPError(this, new ErrorFTP() { code = ex.HResult, msg = ex.Message });
+                }
 
                 localFileStream.Close();
                 _ftpStream.Close();
                 _ftpResponse.Close();
                 _ftpRequest = null;
             }
-            catch (Exception ex) { Console.WriteLine(ex.ToString()); }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.ToString());
+                if (OnFTPError != null)
+                    OnFTPError(this, new ErrorFTP() { code = ex.HResult, msg = ex.Message });
+            }
             return;
         }
 

@@ -179,5 +179,11 @@ public class AndroidAppTests
         Until(() => row.FindViewById<TextView>(Resource.Id.textView1).Text == "Success upload.");
         Assert.Equal(File.ReadAllBytes(picked), File.ReadAllBytes(Path.Combine(ftp, "recordings", "d.mp4")));
 
+        // A download that fails is reported, not passed off as done.
+        var client = new FTPClient("ftp://127.0.0.1", "ott-upload", "upload-pass", "recordings");
+        ErrorFTP error = null;
+        client.OnFTPError += (s, e) => error = e;
+        client.Download("missing.mp4", Path.Combine(AndroidHost.DataDir, "missing.mp4"));
+        Assert.NotNull(error);
     }
 }
