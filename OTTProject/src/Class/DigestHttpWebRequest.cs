@@ -195,7 +195,7 @@ namespace OTTProject.Class
             {
                 if (Data == null || Data.Length == 0)
                 {
-                    request.Headers[HttpRequestHeader.ContentLength] = "0";
+                    request.ContentLength = 0;
                 }
             }
 
