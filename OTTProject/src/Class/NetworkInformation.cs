@@ -3,8 +3,7 @@ using System.Collections.Generic;
 namespace OTTProject.Class
 {
     /// <summary>
-    /// Texts of the sign-in form by key. The "username" and "password" texts are also the binding
-    /// paths of the form's entries, so they name LoginViewModel's properties.
+    /// Texts of the sign-in form by key.
     /// </summary>
     public class NetworkInformation
     {

@@ -38,11 +38,11 @@ namespace OTTProject.Pages
 
             var formLayout = new StackLayout();
             Entry username = new Entry { Placeholder = NetworkInformation.GetInstance().getLocalizedLoginString("username")};
-            username.SetBinding(Entry.TextProperty, NetworkInformation.GetInstance().getLocalizedLoginString("username"));
+            username.SetBinding(Entry.TextProperty, "UserName");
             username.Text = username_val;
             formLayout.Children.Add(username);
             Entry password = new Entry { Placeholder = NetworkInformation.GetInstance().getLocalizedLoginString("password"), IsPassword = true };
-            password.SetBinding(Entry.TextProperty, NetworkInformation.GetInstance().getLocalizedLoginString("password"));
+            password.SetBinding(Entry.TextProperty, "Password");
             password.Text = password_val;
             formLayout.Children.Add(password);
 
